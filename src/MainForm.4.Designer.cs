@@ -1,9 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Sweep;
-using Sweep.Public;
-using Frontier;
-using Frontier.Maui;
 // USB Library
 using CyUSB;
 // other .Net libraries

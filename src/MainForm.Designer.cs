@@ -2,6 +2,1150 @@ namespace CyreFen
 {
     public partial class MainForm : System.Windows.Forms.Form
     {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.tabControl1 = new System.Windows.Forms.TabControl();
+            this.tabPage1 = new System.Windows.Forms.TabPage();
+            this.button_IFA_form = new System.Windows.Forms.Button();
+            this.label47 = new System.Windows.Forms.Label();
+            this.groupBox_vco_sel_2 = new System.Windows.Forms.GroupBox();
+            this.textBox_vtune_DAC_slope = new System.Windows.Forms.TextBox();
+            this.textBox_vtune_DAC_offset = new System.Windows.Forms.TextBox();
+            this.label_vtune_dac_slope = new System.Windows.Forms.Label();
+            this.label_vtune_dac_offset = new System.Windows.Forms.Label();
+            this.groupBox_calc_freq = new System.Windows.Forms.GroupBox();
+            this.button_mod = new System.Windows.Forms.Button();
+            this.button_frac = new System.Windows.Forms.Button();
+            this.button_int = new System.Windows.Forms.Button();
+            this.label26 = new System.Windows.Forms.Label();
+            this.textBox_mod = new System.Windows.Forms.TextBox();
+            this.textBox_frac = new System.Windows.Forms.TextBox();
+            this.textBox_int = new System.Windows.Forms.TextBox();
+            this.label_mod = new System.Windows.Forms.Label();
+            this.label_frac = new System.Windows.Forms.Label();
+            this.combobox_div_mode = new System.Windows.Forms.ComboBox();
+            this.label_int = new System.Windows.Forms.Label();
+            this.label17 = new System.Windows.Forms.Label();
+            this.combobox_sdm_divd_clr = new System.Windows.Forms.ComboBox();
+            this.combobox_dith_en = new System.Windows.Forms.ComboBox();
+            this.combobox_dith_mag = new System.Windows.Forms.ComboBox();
+            this.textBox_N = new System.Windows.Forms.TextBox();
+            this.combobox_dith_val = new System.Windows.Forms.ComboBox();
+            this.button_set_freq = new System.Windows.Forms.Button();
+            this.textBox_step_size_mult = new System.Windows.Forms.TextBox();
+            this.label_step_size_mult = new System.Windows.Forms.Label();
+            this.label24 = new System.Windows.Forms.Label();
+            this.button_dec = new System.Windows.Forms.Button();
+            this.label25 = new System.Windows.Forms.Label();
+            this.button_inc = new System.Windows.Forms.Button();
+            this.label29 = new System.Windows.Forms.Label();
+            this.textBox_step_size = new System.Windows.Forms.TextBox();
+            this.textBox_lo_out_freq = new System.Windows.Forms.TextBox();
+            this.label_step_size = new System.Windows.Forms.Label();
+            this.label_lo_freq = new System.Windows.Forms.Label();
+            this.combobox_amp = new System.Windows.Forms.ComboBox();
+            this.combobox_BAND = new System.Windows.Forms.ComboBox();
+            this.button_synthform = new System.Windows.Forms.Button();
+            this.groupBox_VCO_freq = new System.Windows.Forms.GroupBox();
+            this.textBox_VCO_freq = new System.Windows.Forms.TextBox();
+            this.groupBox_prescalar = new System.Windows.Forms.GroupBox();
+            this.textBox_prescalar = new System.Windows.Forms.TextBox();
+            this.groupBox_LPF_VGS = new System.Windows.Forms.GroupBox();
+            this.label_VGS_bias = new System.Windows.Forms.Label();
+            this.label_LPF = new System.Windows.Forms.Label();
+            this.comboBox_VGS = new System.Windows.Forms.ComboBox();
+            this.comboBox_LPF = new System.Windows.Forms.ComboBox();
+            this.combobox_bal_cout_2 = new System.Windows.Forms.ComboBox();
+            this.label_bal_cout_2 = new System.Windows.Forms.Label();
+            this.combobox_bal_cin_2 = new System.Windows.Forms.ComboBox();
+            this.label_bal_cin_2 = new System.Windows.Forms.Label();
+            this.groupBox4 = new System.Windows.Forms.GroupBox();
+            this.label_GSMVCLLDO_R4 = new System.Windows.Forms.Label();
+            this.comboBox_VCO_LDO_R4 = new System.Windows.Forms.ComboBox();
+            this.label_GSMVCLLDO_R2 = new System.Windows.Forms.Label();
+            this.comboBox_VCO_LDO_R2 = new System.Windows.Forms.ComboBox();
+            this.button_dut_to_gui = new System.Windows.Forms.Button();
+            this.textBox_textfile = new System.Windows.Forms.TextBox();
+            this.button_write_txt = new System.Windows.Forms.Button();
+            this.checkbox_balun_en = new System.Windows.Forms.CheckBox();
+            this.button_init = new System.Windows.Forms.Button();
+            this.button_software_reset = new System.Windows.Forms.Button();
+            this.button_read_txt = new System.Windows.Forms.Button();
+            this.textBox_usb_connected = new System.Windows.Forms.TextBox();
+            this.textBox_hex_file_loaded = new System.Windows.Forms.TextBox();
+            this.EnableAll = new System.Windows.Forms.Button();
+            this.checkbox_LO_LDO_EN = new System.Windows.Forms.CheckBox();
+            this.checkbox_DIV_EN = new System.Windows.Forms.CheckBox();
+            this.Disable_All = new System.Windows.Forms.Button();
+            this.checkbox_VCO_EN = new System.Windows.Forms.CheckBox();
+            this.checkbox_CP_EN = new System.Windows.Forms.CheckBox();
+            this.checkbox_REF_BUF_EN = new System.Windows.Forms.CheckBox();
+            this.checkbox_VCO_LDO_EN = new System.Windows.Forms.CheckBox();
+            this.checkbox_VCOMUX_EN = new System.Windows.Forms.CheckBox();
+            this.checkbox_LDO3p3_EN = new System.Windows.Forms.CheckBox();
+            this.checkbox_LO_PATH_EN = new System.Windows.Forms.CheckBox();
+            this.checkbox_MIX_EN0 = new System.Windows.Forms.CheckBox();
+            this.checkbox_MIX_EN1 = new System.Windows.Forms.CheckBox();
+            this.checkbox_RFSW_EN = new System.Windows.Forms.CheckBox();
+            this.checkbox_RFDSA_EN = new System.Windows.Forms.CheckBox();
+            this.checkbox_IF_AMP_EN = new System.Windows.Forms.CheckBox();
+            this.checkbox_LO_DRV_EN = new System.Windows.Forms.CheckBox();
+            this.WriteDisplayAdd = new System.Windows.Forms.TextBox();
+            this.combobox_bal_cin_1 = new System.Windows.Forms.ComboBox();
+            this.groupBox_pfd = new System.Windows.Forms.GroupBox();
+            this.label_pfd_edge = new System.Windows.Forms.Label();
+            this.textBox_pfd_freq = new System.Windows.Forms.TextBox();
+            this.label_pfd_freq = new System.Windows.Forms.Label();
+            this.combobox_PFD_Polarity = new System.Windows.Forms.ComboBox();
+            this.groupBox_rfmux_sel = new System.Windows.Forms.GroupBox();
+            this.combobox_ref_mux_sel = new System.Windows.Forms.ComboBox();
+            this.groupBox_vco_sel_1 = new System.Windows.Forms.GroupBox();
+            this.checkBox_auto_vco = new System.Windows.Forms.CheckBox();
+            this.textBox_band = new System.Windows.Forms.TextBox();
+            this.comboBox_vtune_source = new System.Windows.Forms.ComboBox();
+            this.label16 = new System.Windows.Forms.Label();
+            this.combobox_BANDCAL = new System.Windows.Forms.ComboBox();
+            this.label4 = new System.Windows.Forms.Label();
+            this.combobox_vco_sel = new System.Windows.Forms.ComboBox();
+            this.label30 = new System.Windows.Forms.Label();
+            this.combobox_VCO_BAND_SRC = new System.Windows.Forms.ComboBox();
+            this.label18 = new System.Windows.Forms.Label();
+            this.label27 = new System.Windows.Forms.Label();
+            this.groupBox1_pll_ref = new System.Windows.Forms.GroupBox();
+            this.button_ref_div_3 = new System.Windows.Forms.Button();
+            this.button_ref_div_2 = new System.Windows.Forms.Button();
+            this.button_ref_div_1 = new System.Windows.Forms.Button();
+            this.textBox_ref_div_3 = new System.Windows.Forms.TextBox();
+            this.textBox_ref_div_2 = new System.Windows.Forms.TextBox();
+            this.textBox_ref_div_1 = new System.Windows.Forms.TextBox();
+            this.label_pll_ref_div = new System.Windows.Forms.Label();
+            this.combobox_ref_div_sel = new System.Windows.Forms.ComboBox();
+            this.label_ref_in = new System.Windows.Forms.Label();
+            this.textBox_ref_in = new System.Windows.Forms.TextBox();
+            this.groupBox_rfsw_sel = new System.Windows.Forms.GroupBox();
+            this.combobox_rfsw_sel = new System.Windows.Forms.ComboBox();
+            this.groupBox_rfdsa_sel = new System.Windows.Forms.GroupBox();
+            this.combobox_rfdsa_sel = new System.Windows.Forms.ComboBox();
+            this.groupBox_if_gain = new System.Windows.Forms.GroupBox();
+            this.combobox_IF_GAIN = new System.Windows.Forms.ComboBox();
+            this.groupBox_mixer_6620 = new System.Windows.Forms.GroupBox();
+            this.combobox_mix_cdac = new System.Windows.Forms.ComboBox();
+            this.label7 = new System.Windows.Forms.Label();
+            this.combobox_mix_rdac = new System.Windows.Forms.ComboBox();
+            this.label8 = new System.Windows.Forms.Label();
+            this.combobox_mix_bias = new System.Windows.Forms.ComboBox();
+            this.label9 = new System.Windows.Forms.Label();
+            this.groupBox_amp = new System.Windows.Forms.GroupBox();
+            this.textBox_amp = new System.Windows.Forms.TextBox();
+            this.groupBox_LO_DIV_A = new System.Windows.Forms.GroupBox();
+            this.comboBox_LO_DRV_LVL = new System.Windows.Forms.ComboBox();
+            this.label_LO_DRV_LVL = new System.Windows.Forms.Label();
+            this.label_LO_DIV_A = new System.Windows.Forms.Label();
+            this.combobox_lo_div_a = new System.Windows.Forms.ComboBox();
+            this.groupBox_charge_pump = new System.Windows.Forms.GroupBox();
+            this.checkBox_bleed_polarity = new System.Windows.Forms.CheckBox();
+            this.label23 = new System.Windows.Forms.Label();
+            this.label22 = new System.Windows.Forms.Label();
+            this.combobox_clk_edge = new System.Windows.Forms.ComboBox();
+            this.combobox_cpctrl = new System.Windows.Forms.ComboBox();
+            this.combobox_abldly = new System.Windows.Forms.ComboBox();
+            this.combobox_bleed = new System.Windows.Forms.ComboBox();
+            this.combobox_cscale = new System.Windows.Forms.ComboBox();
+            this.label21 = new System.Windows.Forms.Label();
+            this.label20 = new System.Windows.Forms.Label();
+            this.CLKEDGE = new System.Windows.Forms.Label();
+            this.combobox_bal_cout_1 = new System.Windows.Forms.ComboBox();
+            this.label_bal_cout_1 = new System.Windows.Forms.Label();
+            this.label_bal_cin_1 = new System.Windows.Forms.Label();
+            this.tabPage2 = new System.Windows.Forms.TabPage();
+            this.groupBox_sif_select = new System.Windows.Forms.GroupBox();
+            this.radioButton_sif_f = new System.Windows.Forms.RadioButton();
+            this.radioButton_sif_e = new System.Windows.Forms.RadioButton();
+            this.radioButton_sif_d = new System.Windows.Forms.RadioButton();
+            this.radioButton_sif_c = new System.Windows.Forms.RadioButton();
+            this.groupBox2 = new System.Windows.Forms.GroupBox();
+            this.checkBox_vcocnt_dis = new System.Windows.Forms.CheckBox();
+            this.checkBox_bandcal_dis = new System.Windows.Forms.CheckBox();
+            this.checkBox_sdm_dis = new System.Windows.Forms.CheckBox();
+            this.label_set_delay = new System.Windows.Forms.Label();
+            this.textBox_set_delay = new System.Windows.Forms.TextBox();
+            this.combobox_SCAN_EN = new System.Windows.Forms.ComboBox();
+            this.label40 = new System.Windows.Forms.Label();
+            this.combobox_IF_IG_FUSE = new System.Windows.Forms.ComboBox();
+            this.label41 = new System.Windows.Forms.Label();
+            this.combobox_IF_ID_FUSE = new System.Windows.Forms.ComboBox();
+            this.label36 = new System.Windows.Forms.Label();
+            this.combobox_IF_CD_FUSE = new System.Windows.Forms.ComboBox();
+            this.label37 = new System.Windows.Forms.Label();
+            this.combobox_IF_TS = new System.Windows.Forms.ComboBox();
+            this.label38 = new System.Windows.Forms.Label();
+            this.combobox_IF_IG_BYP = new System.Windows.Forms.ComboBox();
+            this.label33 = new System.Windows.Forms.Label();
+            this.combobox_IF_ID_BYP = new System.Windows.Forms.ComboBox();
+            this.label34 = new System.Windows.Forms.Label();
+            this.combobox_IF_CD_BYP = new System.Windows.Forms.ComboBox();
+            this.label35 = new System.Windows.Forms.Label();
+            this.combobox_IF_CAL_MUX = new System.Windows.Forms.ComboBox();
+            this.label32 = new System.Windows.Forms.Label();
+            this.groupBox_read_write = new System.Windows.Forms.GroupBox();
+            this.textBox_read_0x49 = new System.Windows.Forms.TextBox();
+            this.label46 = new System.Windows.Forms.Label();
+            this.textBox_read_0x46 = new System.Windows.Forms.TextBox();
+            this.label_read_0x46 = new System.Windows.Forms.Label();
+            this.textBox_read_0x7b = new System.Windows.Forms.TextBox();
+            this.label_read_0x7b = new System.Windows.Forms.Label();
+            this.textBox_read_0x7d = new System.Windows.Forms.TextBox();
+            this.label_read_0x7d = new System.Windows.Forms.Label();
+            this.textBox_read_0x7c = new System.Windows.Forms.TextBox();
+            this.label_read_0x7c = new System.Windows.Forms.Label();
+            this.textBox_read_0x10 = new System.Windows.Forms.TextBox();
+            this.textBox_read_0x60 = new System.Windows.Forms.TextBox();
+            this.label19 = new System.Windows.Forms.Label();
+            this.label_read_0x60 = new System.Windows.Forms.Label();
+            this.textBox_read_0x51 = new System.Windows.Forms.TextBox();
+            this.label_read_0x51 = new System.Windows.Forms.Label();
+            this.textBox_read_0x50 = new System.Windows.Forms.TextBox();
+            this.label_read_0x50 = new System.Windows.Forms.Label();
+            this.textBox_read_0x45 = new System.Windows.Forms.TextBox();
+            this.label_read_0x45 = new System.Windows.Forms.Label();
+            this.textBox_read_0x44 = new System.Windows.Forms.TextBox();
+            this.label_read_0x44 = new System.Windows.Forms.Label();
+            this.textBox_read_0x43 = new System.Windows.Forms.TextBox();
+            this.label_read_0x43 = new System.Windows.Forms.Label();
+            this.textBox_read_0x42 = new System.Windows.Forms.TextBox();
+            this.label_read_0x42 = new System.Windows.Forms.Label();
+            this.textBox_read_0x40 = new System.Windows.Forms.TextBox();
+            this.label_read_0x40 = new System.Windows.Forms.Label();
+            this.textBox_read_0x31 = new System.Windows.Forms.TextBox();
+            this.label_read_0x31 = new System.Windows.Forms.Label();
+            this.textBox_read_0x30 = new System.Windows.Forms.TextBox();
+            this.label_read_0x30 = new System.Windows.Forms.Label();
+            this.textBox_read_0x23 = new System.Windows.Forms.TextBox();
+            this.label_read_0x23 = new System.Windows.Forms.Label();
+            this.textBox_read_0x22 = new System.Windows.Forms.TextBox();
+            this.label_read_0x22 = new System.Windows.Forms.Label();
+            this.textBox_read_0x21 = new System.Windows.Forms.TextBox();
+            this.label_read_0x21 = new System.Windows.Forms.Label();
+            this.textBox_read_0x20 = new System.Windows.Forms.TextBox();
+            this.label_read_0x20 = new System.Windows.Forms.Label();
+            this.textBox_read_0x04 = new System.Windows.Forms.TextBox();
+            this.label_read_0x04 = new System.Windows.Forms.Label();
+            this.textBox_read_0x03 = new System.Windows.Forms.TextBox();
+            this.label_read_0x03 = new System.Windows.Forms.Label();
+            this.textBox_read_0x02 = new System.Windows.Forms.TextBox();
+            this.label_read_0x02 = new System.Windows.Forms.Label();
+            this.textBox_read_0x01 = new System.Windows.Forms.TextBox();
+            this.label_read_0x01 = new System.Windows.Forms.Label();
+            this.label15 = new System.Windows.Forms.Label();
+            this.textBox_SIF_VER = new System.Windows.Forms.TextBox();
+            this.label14 = new System.Windows.Forms.Label();
+            this.textBox_PART_ID = new System.Windows.Forms.TextBox();
+            this.label13 = new System.Windows.Forms.Label();
+            this.textBox_IS_RESET = new System.Windows.Forms.TextBox();
+            this.label12 = new System.Windows.Forms.Label();
+            this.textBox_VCO_SW_CAL = new System.Windows.Forms.TextBox();
+            this.label11 = new System.Windows.Forms.Label();
+            this.textBox_DIV_VER = new System.Windows.Forms.TextBox();
+            this.label10 = new System.Windows.Forms.Label();
+            this.textBox_VARIANT = new System.Windows.Forms.TextBox();
+            this.label6 = new System.Windows.Forms.Label();
+            this.textBox_BE_VER = new System.Windows.Forms.TextBox();
+            this.label5 = new System.Windows.Forms.Label();
+            this.textBox_FE_VER = new System.Windows.Forms.TextBox();
+            this.label2 = new System.Windows.Forms.Label();
+            this.label3 = new System.Windows.Forms.Label();
+            this.label1 = new System.Windows.Forms.Label();
+            this.textBox_read_data = new System.Windows.Forms.TextBox();
+            this.textbox_write_Data = new System.Windows.Forms.TextBox();
+            this.button_read_dut = new System.Windows.Forms.Button();
+            this.button_write = new System.Windows.Forms.Button();
+            this.textbox_Address = new System.Windows.Forms.TextBox();
+            this.tabPage3 = new System.Windows.Forms.TabPage();
+            this.textBox_0x49_dtg = new System.Windows.Forms.TextBox();
+            this.textBox_0x49_hex = new System.Windows.Forms.TextBox();
+            this.textBox_diag_49_0 = new System.Windows.Forms.TextBox();
+            this.textBox_diag_49_1 = new System.Windows.Forms.TextBox();
+            this.textBox_diag_49_2 = new System.Windows.Forms.TextBox();
+            this.textBox_diag_49_3 = new System.Windows.Forms.TextBox();
+            this.label_diag_49 = new System.Windows.Forms.Label();
+            this.textBox_0x7d_dtg = new System.Windows.Forms.TextBox();
+            this.textBox_0x7d_hex = new System.Windows.Forms.TextBox();
+            this.textBox_diag_46_0 = new System.Windows.Forms.TextBox();
+            this.textBox_diag_46_1 = new System.Windows.Forms.TextBox();
+            this.textBox_diag_46_2 = new System.Windows.Forms.TextBox();
+            this.textBox_diag_46_3 = new System.Windows.Forms.TextBox();
+            this.label_diag_7d = new System.Windows.Forms.Label();
+            this.button2 = new System.Windows.Forms.Button();
+            this.button1 = new System.Windows.Forms.Button();
+            this.label44 = new System.Windows.Forms.Label();
+            this.label45 = new System.Windows.Forms.Label();
+            this.label43 = new System.Windows.Forms.Label();
+            this.label42 = new System.Windows.Forms.Label();
+            this.textBox_0x7c_dtg = new System.Windows.Forms.TextBox();
+            this.textBox_0x7b_dtg = new System.Windows.Forms.TextBox();
+            this.textBox_0x60_dtg = new System.Windows.Forms.TextBox();
+            this.textBox_0x51_dtg = new System.Windows.Forms.TextBox();
+            this.textBox_0x50_dtg = new System.Windows.Forms.TextBox();
+            this.textBox_0x46_dtg = new System.Windows.Forms.TextBox();
+            this.textBox_0x45_dtg = new System.Windows.Forms.TextBox();
+            this.textBox_0x44_dtg = new System.Windows.Forms.TextBox();
+            this.textBox_0x43_dtg = new System.Windows.Forms.TextBox();
+            this.textBox_0x42_dtg = new System.Windows.Forms.TextBox();
+            this.textBox_0x40_dtg = new System.Windows.Forms.TextBox();
+            this.textBox_0x7c_hex = new System.Windows.Forms.TextBox();
+            this.textBox_0x7b_hex = new System.Windows.Forms.TextBox();
+            this.textBox_0x60_hex = new System.Windows.Forms.TextBox();
+            this.textBox_0x51_hex = new System.Windows.Forms.TextBox();
+            this.textBox_0x50_hex = new System.Windows.Forms.TextBox();
+            this.textBox_0x46_hex = new System.Windows.Forms.TextBox();
+            this.textBox_0x45_hex = new System.Windows.Forms.TextBox();
+            this.textBox_0x44_hex = new System.Windows.Forms.TextBox();
+            this.textBox_0x43_hex = new System.Windows.Forms.TextBox();
+            this.textBox_0x42_hex = new System.Windows.Forms.TextBox();
+            this.textBox_0x40_hex = new System.Windows.Forms.TextBox();
+            this.textBox_0x31_dtg = new System.Windows.Forms.TextBox();
+            this.textBox_0x30_dtg = new System.Windows.Forms.TextBox();
+            this.textBox_0x23_dtg = new System.Windows.Forms.TextBox();
+            this.textBox_0x22_dtg = new System.Windows.Forms.TextBox();
+            this.textBox_0x21_dtg = new System.Windows.Forms.TextBox();
+            this.textBox_0x20_dtg = new System.Windows.Forms.TextBox();
+            this.textBox_0x10_dtg = new System.Windows.Forms.TextBox();
+            this.textBox_0x4_dtg = new System.Windows.Forms.TextBox();
+            this.textBox_0x3_dtg = new System.Windows.Forms.TextBox();
+            this.textBox_0x2_dtg = new System.Windows.Forms.TextBox();
+            this.textBox_0x1_dtg = new System.Windows.Forms.TextBox();
+            this.textBox_0x31_hex = new System.Windows.Forms.TextBox();
+            this.textBox_0x30_hex = new System.Windows.Forms.TextBox();
+            this.textBox_0x23_hex = new System.Windows.Forms.TextBox();
+            this.textBox_0x22_hex = new System.Windows.Forms.TextBox();
+            this.textBox_0x21_hex = new System.Windows.Forms.TextBox();
+            this.textBox_0x20_hex = new System.Windows.Forms.TextBox();
+            this.textBox_0x10_hex = new System.Windows.Forms.TextBox();
+            this.textBox_0x4_hex = new System.Windows.Forms.TextBox();
+            this.textBox_0x3_hex = new System.Windows.Forms.TextBox();
+            this.textBox_0x2_hex = new System.Windows.Forms.TextBox();
+            this.textBox_0x1_hex = new System.Windows.Forms.TextBox();
+            this.textBox_diag_7d_0 = new System.Windows.Forms.TextBox();
+            this.textBox_diag_7d_1 = new System.Windows.Forms.TextBox();
+            this.textBox_diag_7d_2 = new System.Windows.Forms.TextBox();
+            this.textBox_diag_7d_3 = new System.Windows.Forms.TextBox();
+            this.textBox_diag_7c_0 = new System.Windows.Forms.TextBox();
+            this.textBox_diag_7c_1 = new System.Windows.Forms.TextBox();
+            this.textBox_diag_7c_2 = new System.Windows.Forms.TextBox();
+            this.textBox_diag_7c_3 = new System.Windows.Forms.TextBox();
+            this.textBox_diag_7b_0 = new System.Windows.Forms.TextBox();
+            this.textBox_diag_7b_1 = new System.Windows.Forms.TextBox();
+            this.textBox_diag_7b_2 = new System.Windows.Forms.TextBox();
+            this.textBox_diag_7b_3 = new System.Windows.Forms.TextBox();
+            this.textBox_diag_60_0 = new System.Windows.Forms.TextBox();
+            this.textBox_diag_60_1 = new System.Windows.Forms.TextBox();
+            this.textBox_diag_60_2 = new System.Windows.Forms.TextBox();
+            this.textBox_diag_60_3 = new System.Windows.Forms.TextBox();
+            this.textBox_diag_51_0 = new System.Windows.Forms.TextBox();
+            this.textBox_diag_51_1 = new System.Windows.Forms.TextBox();
+            this.textBox_diag_51_2 = new System.Windows.Forms.TextBox();
+            this.textBox_diag_51_3 = new System.Windows.Forms.TextBox();
+            this.textBox_diag_50_0 = new System.Windows.Forms.TextBox();
+            this.textBox_diag_50_1 = new System.Windows.Forms.TextBox();
+            this.textBox_diag_50_2 = new System.Windows.Forms.TextBox();
+            this.textBox_diag_50_3 = new System.Windows.Forms.TextBox();
+            this.textBox_diag_45_0 = new System.Windows.Forms.TextBox();
+            this.textBox_diag_45_1 = new System.Windows.Forms.TextBox();
+            this.textBox_diag_45_2 = new System.Windows.Forms.TextBox();
+            this.textBox_diag_45_3 = new System.Windows.Forms.TextBox();
+            this.textBox_diag_44_0 = new System.Windows.Forms.TextBox();
+            this.textBox_diag_44_1 = new System.Windows.Forms.TextBox();
+            this.textBox_diag_44_2 = new System.Windows.Forms.TextBox();
+            this.textBox_diag_44_3 = new System.Windows.Forms.TextBox();
+            this.textBox_diag_43_0 = new System.Windows.Forms.TextBox();
+            this.textBox_diag_43_1 = new System.Windows.Forms.TextBox();
+            this.textBox_diag_43_2 = new System.Windows.Forms.TextBox();
+            this.textBox_diag_43_3 = new System.Windows.Forms.TextBox();
+            this.textBox_diag_42_0 = new System.Windows.Forms.TextBox();
+            this.textBox_diag_42_1 = new System.Windows.Forms.TextBox();
+            this.textBox_diag_42_2 = new System.Windows.Forms.TextBox();
+            this.textBox_diag_42_3 = new System.Windows.Forms.TextBox();
+            this.textBox_diag_40_0 = new System.Windows.Forms.TextBox();
+            this.textBox_diag_40_1 = new System.Windows.Forms.TextBox();
+            this.textBox_diag_40_2 = new System.Windows.Forms.TextBox();
+            this.textBox_diag_40_3 = new System.Windows.Forms.TextBox();
+            this.textBox_diag_31_0 = new System.Windows.Forms.TextBox();
+            this.textBox_diag_31_1 = new System.Windows.Forms.TextBox();
+            this.textBox_diag_31_2 = new System.Windows.Forms.TextBox();
+            this.textBox_diag_31_3 = new System.Windows.Forms.TextBox();
+            this.textBox_diag_30_0 = new System.Windows.Forms.TextBox();
+            this.textBox_diag_30_1 = new System.Windows.Forms.TextBox();
+            this.textBox_diag_30_2 = new System.Windows.Forms.TextBox();
+            this.textBox_diag_30_3 = new System.Windows.Forms.TextBox();
+            this.textBox_diag_23_0 = new System.Windows.Forms.TextBox();
+            this.textBox_diag_23_1 = new System.Windows.Forms.TextBox();
+            this.textBox_diag_23_2 = new System.Windows.Forms.TextBox();
+            this.textBox_diag_23_3 = new System.Windows.Forms.TextBox();
+            this.textBox_diag_22_0 = new System.Windows.Forms.TextBox();
+            this.textBox_diag_22_1 = new System.Windows.Forms.TextBox();
+            this.textBox_diag_22_2 = new System.Windows.Forms.TextBox();
+            this.textBox_diag_22_3 = new System.Windows.Forms.TextBox();
+            this.textBox_diag_21_0 = new System.Windows.Forms.TextBox();
+            this.textBox_diag_21_1 = new System.Windows.Forms.TextBox();
+            this.textBox_diag_21_2 = new System.Windows.Forms.TextBox();
+            this.textBox_diag_21_3 = new System.Windows.Forms.TextBox();
+            this.textBox_diag_20_0 = new System.Windows.Forms.TextBox();
+            this.textBox_diag_20_1 = new System.Windows.Forms.TextBox();
+            this.textBox_diag_20_2 = new System.Windows.Forms.TextBox();
+            this.textBox_diag_20_3 = new System.Windows.Forms.TextBox();
+            this.textBox_diag_10_0 = new System.Windows.Forms.TextBox();
+            this.textBox_diag_10_1 = new System.Windows.Forms.TextBox();
+            this.textBox_diag_10_2 = new System.Windows.Forms.TextBox();
+            this.textBox_diag_10_3 = new System.Windows.Forms.TextBox();
+            this.textBox_diag_04_0 = new System.Windows.Forms.TextBox();
+            this.textBox_diag_04_1 = new System.Windows.Forms.TextBox();
+            this.textBox_diag_04_2 = new System.Windows.Forms.TextBox();
+            this.textBox_diag_04_3 = new System.Windows.Forms.TextBox();
+            this.textBox_diag_03_0 = new System.Windows.Forms.TextBox();
+            this.textBox_diag_03_1 = new System.Windows.Forms.TextBox();
+            this.textBox_diag_03_2 = new System.Windows.Forms.TextBox();
+            this.textBox_diag_03_3 = new System.Windows.Forms.TextBox();
+            this.textBox_diag_02_0 = new System.Windows.Forms.TextBox();
+            this.textBox_diag_02_1 = new System.Windows.Forms.TextBox();
+            this.textBox_diag_02_2 = new System.Windows.Forms.TextBox();
+            this.textBox_diag_02_3 = new System.Windows.Forms.TextBox();
+            this.textBox_diag_01_0 = new System.Windows.Forms.TextBox();
+            this.textBox_diag_01_1 = new System.Windows.Forms.TextBox();
+            this.textBox_diag_01_2 = new System.Windows.Forms.TextBox();
+            this.textBox_diag_01_3 = new System.Windows.Forms.TextBox();
+            this.label_diag_7c = new System.Windows.Forms.Label();
+            this.label_diag_7b = new System.Windows.Forms.Label();
+            this.label_diag_60 = new System.Windows.Forms.Label();
+            this.label_diag_51 = new System.Windows.Forms.Label();
+            this.label_diag_50 = new System.Windows.Forms.Label();
+            this.label_diag_46 = new System.Windows.Forms.Label();
+            this.label_diag_45 = new System.Windows.Forms.Label();
+            this.label_diag_44 = new System.Windows.Forms.Label();
+            this.label_diag_43 = new System.Windows.Forms.Label();
+            this.label_diag_42 = new System.Windows.Forms.Label();
+            this.label_diag_40 = new System.Windows.Forms.Label();
+            this.label64 = new System.Windows.Forms.Label();
+            this.label65 = new System.Windows.Forms.Label();
+            this.label_diag_31 = new System.Windows.Forms.Label();
+            this.label_diag_30 = new System.Windows.Forms.Label();
+            this.label_diag_23 = new System.Windows.Forms.Label();
+            this.label_diag_22 = new System.Windows.Forms.Label();
+            this.label_diag_21 = new System.Windows.Forms.Label();
+            this.label_diag_20 = new System.Windows.Forms.Label();
+            this.label_diag_10 = new System.Windows.Forms.Label();
+            this.label_diag_04 = new System.Windows.Forms.Label();
+            this.label_diag_03 = new System.Windows.Forms.Label();
+            this.label_diag_02 = new System.Windows.Forms.Label();
+            this.label_diag_01 = new System.Windows.Forms.Label();
+            this.label39 = new System.Windows.Forms.Label();
+            this.label31 = new System.Windows.Forms.Label();
+            this.label28 = new System.Windows.Forms.Label();
+            this.tabPage5 = new System.Windows.Forms.TabPage();
+            this.button_next_8 = new System.Windows.Forms.Button();
+            this.button_next_4 = new System.Windows.Forms.Button();
+            this.button_next = new System.Windows.Forms.Button();
+            this.vScrollBar_z = new System.Windows.Forms.VScrollBar();
+            this.vScrollBar_y = new System.Windows.Forms.VScrollBar();
+            this.vScrollBar_x = new System.Windows.Forms.VScrollBar();
+            this.vScrollBar1 = new System.Windows.Forms.VScrollBar();
+            this.button_int_sweep = new System.Windows.Forms.Button();
+            this.button_lo_sweep = new System.Windows.Forms.Button();
+            this.label48 = new System.Windows.Forms.Label();
+            this.label49 = new System.Windows.Forms.Label();
+            this.tabPage4 = new System.Windows.Forms.TabPage();
+            this.textBox2 = new System.Windows.Forms.TextBox();
+            this.textBox1 = new System.Windows.Forms.TextBox();
+            this.groupBox_charge_pump.SuspendLayout();
+            this.groupBox2.SuspendLayout();
+            this.groupBox_read_write.SuspendLayout();
+            this.tabControl1.SuspendLayout();
+            this.tabPage1.SuspendLayout();
+            this.groupBox_vco_sel_2.SuspendLayout();
+            this.groupBox_calc_freq.SuspendLayout();
+            this.groupBox_VCO_freq.SuspendLayout();
+            this.groupBox_prescalar.SuspendLayout();
+            this.groupBox_LPF_VGS.SuspendLayout();
+            this.groupBox4.SuspendLayout();
+            this.groupBox_pfd.SuspendLayout();
+            this.groupBox_rfmux_sel.SuspendLayout();
+            this.groupBox_vco_sel_1.SuspendLayout();
+            this.groupBox1_pll_ref.SuspendLayout();
+            this.groupBox_rfsw_sel.SuspendLayout();
+            this.groupBox_rfdsa_sel.SuspendLayout();
+            this.groupBox_if_gain.SuspendLayout();
+            this.groupBox_mixer_6620.SuspendLayout();
+            this.groupBox_amp.SuspendLayout();
+            this.groupBox_LO_DIV_A.SuspendLayout();
+            this.tabPage2.SuspendLayout();
+            this.groupBox_sif_select.SuspendLayout();
+            this.tabPage3.SuspendLayout();
+            this.tabPage4.SuspendLayout();
+            this.tabPage5.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // checkbox_LDO3p3_EN
+            // 
+            this.checkbox_LDO3p3_EN.Font = new System.Drawing.Font("Microsoft Sans Serif", 7F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.checkbox_LDO3p3_EN.Location = new System.Drawing.Point(7, 71);
+            this.checkbox_LDO3p3_EN.Margin = new System.Windows.Forms.Padding(4);
+            this.checkbox_LDO3p3_EN.Name = "checkbox_LDO3p3_EN";
+            this.checkbox_LDO3p3_EN.Size = new System.Drawing.Size(100, 21);
+            this.checkbox_LDO3p3_EN.TabIndex = 103;
+            this.checkbox_LDO3p3_EN.Text = "LDO3p3_EN";
+            this.checkbox_LDO3p3_EN.UseVisualStyleBackColor = true;
+            // 
+            // checkbox_VCO_LDO_EN
+            // 
+            this.checkbox_VCO_LDO_EN.Font = new System.Drawing.Font("Microsoft Sans Serif", 7F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.checkbox_VCO_LDO_EN.Location = new System.Drawing.Point(7, 95);
+            this.checkbox_VCO_LDO_EN.Margin = new System.Windows.Forms.Padding(4);
+            this.checkbox_VCO_LDO_EN.Name = "checkbox_VCO_LDO_EN";
+            this.checkbox_VCO_LDO_EN.Size = new System.Drawing.Size(100, 21);
+            this.checkbox_VCO_LDO_EN.TabIndex = 104;
+            this.checkbox_VCO_LDO_EN.Text = "VCO_LDO_EN";
+            this.checkbox_VCO_LDO_EN.UseVisualStyleBackColor = true;
+            // 
+            // checkbox_CP_EN
+            // 
+            this.checkbox_CP_EN.Font = new System.Drawing.Font("Microsoft Sans Serif", 7F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.checkbox_CP_EN.Location = new System.Drawing.Point(7, 118);
+            this.checkbox_CP_EN.Margin = new System.Windows.Forms.Padding(4);
+            this.checkbox_CP_EN.Name = "checkbox_CP_EN";
+            this.checkbox_CP_EN.Size = new System.Drawing.Size(100, 21);
+            this.checkbox_CP_EN.TabIndex = 105;
+            this.checkbox_CP_EN.Text = "CP_EN";
+            this.checkbox_CP_EN.UseVisualStyleBackColor = true;
+            // 
+            // checkbox_DIV_EN
+            // 
+            this.checkbox_DIV_EN.Font = new System.Drawing.Font("Microsoft Sans Serif", 7F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.checkbox_DIV_EN.Location = new System.Drawing.Point(111, 71);
+            this.checkbox_DIV_EN.Margin = new System.Windows.Forms.Padding(4);
+            this.checkbox_DIV_EN.Name = "checkbox_DIV_EN";
+            this.checkbox_DIV_EN.Size = new System.Drawing.Size(100, 21);
+            this.checkbox_DIV_EN.TabIndex = 106;
+            this.checkbox_DIV_EN.Text = "DIV_EN";
+            this.checkbox_DIV_EN.UseVisualStyleBackColor = true;
+            // 
+            // checkbox_VCO_EN
+            // 
+            this.checkbox_VCO_EN.Font = new System.Drawing.Font("Microsoft Sans Serif", 7F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.checkbox_VCO_EN.Location = new System.Drawing.Point(111, 95);
+            this.checkbox_VCO_EN.Margin = new System.Windows.Forms.Padding(4);
+            this.checkbox_VCO_EN.Name = "checkbox_VCO_EN";
+            this.checkbox_VCO_EN.Size = new System.Drawing.Size(100, 21);
+            this.checkbox_VCO_EN.TabIndex = 107;
+            this.checkbox_VCO_EN.Text = "VCO_EN";
+            this.checkbox_VCO_EN.UseVisualStyleBackColor = true;
+            // 
+            // checkbox_REF_BUF_EN
+            // 
+            this.checkbox_REF_BUF_EN.Font = new System.Drawing.Font("Microsoft Sans Serif", 7F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.checkbox_REF_BUF_EN.Location = new System.Drawing.Point(111, 118);
+            this.checkbox_REF_BUF_EN.Margin = new System.Windows.Forms.Padding(4);
+            this.checkbox_REF_BUF_EN.Name = "checkbox_REF_BUF_EN";
+            this.checkbox_REF_BUF_EN.Size = new System.Drawing.Size(100, 21);
+            this.checkbox_REF_BUF_EN.TabIndex = 108;
+            this.checkbox_REF_BUF_EN.Text = "REF_BUF_EN";
+            this.checkbox_REF_BUF_EN.UseVisualStyleBackColor = true;
+            // 
+            // checkbox_VCOMUX_EN
+            // 
+            this.checkbox_VCOMUX_EN.Font = new System.Drawing.Font("Microsoft Sans Serif", 7F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.checkbox_VCOMUX_EN.Location = new System.Drawing.Point(215, 71);
+            this.checkbox_VCOMUX_EN.Margin = new System.Windows.Forms.Padding(4);
+            this.checkbox_VCOMUX_EN.Name = "checkbox_VCOMUX_EN";
+            this.checkbox_VCOMUX_EN.Size = new System.Drawing.Size(100, 21);
+            this.checkbox_VCOMUX_EN.TabIndex = 109;
+            this.checkbox_VCOMUX_EN.Text = "VCOMUX_EN";
+            this.checkbox_VCOMUX_EN.UseVisualStyleBackColor = true;
+            // 
+            // checkbox_LO_DRV_EN
+            // 
+            this.checkbox_LO_DRV_EN.Font = new System.Drawing.Font("Microsoft Sans Serif", 7F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.checkbox_LO_DRV_EN.Location = new System.Drawing.Point(215, 95);
+            this.checkbox_LO_DRV_EN.Margin = new System.Windows.Forms.Padding(4);
+            this.checkbox_LO_DRV_EN.Name = "checkbox_LO_DRV_EN";
+            this.checkbox_LO_DRV_EN.Size = new System.Drawing.Size(100, 21);
+            this.checkbox_LO_DRV_EN.TabIndex = 110;
+            this.checkbox_LO_DRV_EN.Text = "LO_DRV_EN";
+            this.checkbox_LO_DRV_EN.UseVisualStyleBackColor = true;
+            // 
+            // checkbox_LO_PATH_EN
+            // 
+            this.checkbox_LO_PATH_EN.Font = new System.Drawing.Font("Microsoft Sans Serif", 7F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.checkbox_LO_PATH_EN.Location = new System.Drawing.Point(215, 118);
+            this.checkbox_LO_PATH_EN.Margin = new System.Windows.Forms.Padding(4);
+            this.checkbox_LO_PATH_EN.Name = "checkbox_LO_PATH_EN";
+            this.checkbox_LO_PATH_EN.Size = new System.Drawing.Size(100, 21);
+            this.checkbox_LO_PATH_EN.TabIndex = 111;
+            this.checkbox_LO_PATH_EN.Text = "LO_PATH_EN";
+            this.checkbox_LO_PATH_EN.UseVisualStyleBackColor = true;
+            // 
+            // checkbox_MIX_EN0
+            // 
+            this.checkbox_MIX_EN0.Font = new System.Drawing.Font("Microsoft Sans Serif", 7F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.checkbox_MIX_EN0.Location = new System.Drawing.Point(319, 71);
+            this.checkbox_MIX_EN0.Margin = new System.Windows.Forms.Padding(4);
+            this.checkbox_MIX_EN0.Name = "checkbox_MIX_EN0";
+            this.checkbox_MIX_EN0.Size = new System.Drawing.Size(100, 21);
+            this.checkbox_MIX_EN0.TabIndex = 112;
+            this.checkbox_MIX_EN0.Text = "MIX_EN0";
+            this.checkbox_MIX_EN0.UseVisualStyleBackColor = true;
+            // 
+            // checkbox_MIX_EN1
+            // 
+            this.checkbox_MIX_EN1.Font = new System.Drawing.Font("Microsoft Sans Serif", 7F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.checkbox_MIX_EN1.Location = new System.Drawing.Point(319, 95);
+            this.checkbox_MIX_EN1.Margin = new System.Windows.Forms.Padding(4);
+            this.checkbox_MIX_EN1.Name = "checkbox_MIX_EN1";
+            this.checkbox_MIX_EN1.Size = new System.Drawing.Size(100, 21);
+            this.checkbox_MIX_EN1.TabIndex = 113;
+            this.checkbox_MIX_EN1.Text = "MIX_EN1";
+            this.checkbox_MIX_EN1.UseVisualStyleBackColor = true;
+            // 
+            // checkbox_IF_AMP_EN
+            // 
+            this.checkbox_IF_AMP_EN.Font = new System.Drawing.Font("Microsoft Sans Serif", 7F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.checkbox_IF_AMP_EN.Location = new System.Drawing.Point(319, 118);
+            this.checkbox_IF_AMP_EN.Margin = new System.Windows.Forms.Padding(4);
+            this.checkbox_IF_AMP_EN.Name = "checkbox_IF_AMP_EN";
+            this.checkbox_IF_AMP_EN.Size = new System.Drawing.Size(100, 21);
+            this.checkbox_IF_AMP_EN.TabIndex = 114;
+            this.checkbox_IF_AMP_EN.Text = "IF_AMP_EN";
+            this.checkbox_IF_AMP_EN.UseVisualStyleBackColor = true;
+            // 
+            // checkbox_RFSW_EN
+            // 
+            this.checkbox_RFSW_EN.Font = new System.Drawing.Font("Microsoft Sans Serif", 7F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.checkbox_RFSW_EN.Location = new System.Drawing.Point(427, 47);
+            this.checkbox_RFSW_EN.Margin = new System.Windows.Forms.Padding(4);
+            this.checkbox_RFSW_EN.Name = "checkbox_RFSW_EN";
+            this.checkbox_RFSW_EN.Size = new System.Drawing.Size(107, 21);
+            this.checkbox_RFSW_EN.TabIndex = 115;
+            this.checkbox_RFSW_EN.Text = "RFSW_EN";
+            this.checkbox_RFSW_EN.UseVisualStyleBackColor = true;
+            // 
+            // label1
+            // 
+            this.label1.Location = new System.Drawing.Point(10, 20);
+            this.label1.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.label1.Name = "label1";
+            this.label1.Size = new System.Drawing.Size(96, 16);
+            this.label1.TabIndex = 89;
+            this.label1.Text = "Address";
+            // 
+            // textbox_Address
+            // 
+            this.textbox_Address.Location = new System.Drawing.Point(10, 38);
+            this.textbox_Address.Margin = new System.Windows.Forms.Padding(4);
+            this.textbox_Address.Name = "textbox_Address";
+            this.textbox_Address.Size = new System.Drawing.Size(132, 20);
+            this.textbox_Address.TabIndex = 90;
+            // 
+            // label2
+            // 
+            this.label2.Location = new System.Drawing.Point(10, 70);
+            this.label2.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.label2.Name = "label2";
+            this.label2.Size = new System.Drawing.Size(96, 16);
+            this.label2.TabIndex = 91;
+            this.label2.Text = "Write Data";
+            // 
+            // textbox_write_Data
+            // 
+            this.textbox_write_Data.Location = new System.Drawing.Point(10, 88);
+            this.textbox_write_Data.Margin = new System.Windows.Forms.Padding(4);
+            this.textbox_write_Data.Name = "textbox_write_Data";
+            this.textbox_write_Data.Size = new System.Drawing.Size(132, 20);
+            this.textbox_write_Data.TabIndex = 92;
+            // 
+            // button_write
+            // 
+            this.button_write.Location = new System.Drawing.Point(10, 114);
+            this.button_write.Margin = new System.Windows.Forms.Padding(4);
+            this.button_write.Name = "button_write";
+            this.button_write.Size = new System.Drawing.Size(100, 28);
+            this.button_write.TabIndex = 93;
+            this.button_write.Text = "Write";
+            this.button_write.UseVisualStyleBackColor = true;
+            // 
+            // label3
+            // 
+            this.label3.Location = new System.Drawing.Point(10, 160);
+            this.label3.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.label3.Name = "label3";
+            this.label3.Size = new System.Drawing.Size(96, 16);
+            this.label3.TabIndex = 94;
+            this.label3.Text = "Read Data";
+            // 
+            // textBox_read_data
+            // 
+            this.textBox_read_data.Location = new System.Drawing.Point(10, 178);
+            this.textBox_read_data.Margin = new System.Windows.Forms.Padding(4);
+            this.textBox_read_data.Name = "textBox_read_data";
+            this.textBox_read_data.Size = new System.Drawing.Size(132, 20);
+            this.textBox_read_data.TabIndex = 95;
+            // 
+            // button_read_dut
+            // 
+            this.button_read_dut.Location = new System.Drawing.Point(10, 204);
+            this.button_read_dut.Margin = new System.Windows.Forms.Padding(4);
+            this.button_read_dut.Name = "button_read_dut";
+            this.button_read_dut.Size = new System.Drawing.Size(100, 28);
+            this.button_read_dut.TabIndex = 96;
+            this.button_read_dut.Text = "Read";
+            this.button_read_dut.UseVisualStyleBackColor = true;
+            // 
+            // label18
+            // 
+            this.label18.Location = new System.Drawing.Point(7, 17);
+            this.label18.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.label18.Name = "label18";
+            this.label18.Size = new System.Drawing.Size(68, 15);
+            this.label18.TabIndex = 102;
+            this.label18.Text = "VCO_SEL";
+            // 
+            // combobox_vco_sel
+            // 
+            this.combobox_vco_sel.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.combobox_vco_sel.FormattingEnabled = true;
+            this.combobox_vco_sel.Items.AddRange(new object[] {
+            "VCO_0 4.6GHz - 5.7GHz",
+            "VCO_1 4.1GHz - 4.6GHz",
+            "VCO_2 3.6GHz - 4.1GHz",
+            "VCO_3 2.85GHz - 3.6GHz",
+            "GSMVCO_0 (HB, 3.5GHz)",
+            "GSMVCO_2 (LB, 2.22GHz)",
+            "External LO/VCO",
+            "None"});
+            this.combobox_vco_sel.Location = new System.Drawing.Point(7, 35);
+            this.combobox_vco_sel.Margin = new System.Windows.Forms.Padding(4);
+            this.combobox_vco_sel.Name = "combobox_vco_sel";
+            this.combobox_vco_sel.Size = new System.Drawing.Size(123, 20);
+            this.combobox_vco_sel.TabIndex = 103;
+            // 
+            // combobox_lo_div_a
+            // 
+            this.combobox_lo_div_a.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.combobox_lo_div_a.FormattingEnabled = true;
+            this.combobox_lo_div_a.Items.AddRange(new object[] {
+            "1",
+            "2",
+            "4",
+            "8",
+            "16",
+            "32"});
+            this.combobox_lo_div_a.Location = new System.Drawing.Point(5, 34);
+            this.combobox_lo_div_a.Margin = new System.Windows.Forms.Padding(4);
+            this.combobox_lo_div_a.Name = "combobox_lo_div_a";
+            this.combobox_lo_div_a.Size = new System.Drawing.Size(81, 20);
+            this.combobox_lo_div_a.TabIndex = 102;
+            // 
+            // label20
+            // 
+            this.label20.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label20.Location = new System.Drawing.Point(13, 22);
+            this.label20.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.label20.Name = "label20";
+            this.label20.Size = new System.Drawing.Size(53, 15);
+            this.label20.TabIndex = 44;
+            this.label20.Text = "CSCALE";
+            // 
+            // combobox_cscale
+            // 
+            this.combobox_cscale.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.combobox_cscale.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.combobox_cscale.FormattingEnabled = true;
+            this.combobox_cscale.Items.AddRange(new object[] {
+            "0",
+            "250",
+            "500",
+            "750"});
+            this.combobox_cscale.Location = new System.Drawing.Point(67, 16);
+            this.combobox_cscale.Margin = new System.Windows.Forms.Padding(4);
+            this.combobox_cscale.Name = "combobox_cscale";
+            this.combobox_cscale.Size = new System.Drawing.Size(65, 20);
+            this.combobox_cscale.TabIndex = 45;
+            // 
+            // label21
+            // 
+            this.label21.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label21.Location = new System.Drawing.Point(13, 50);
+            this.label21.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.label21.Name = "label21";
+            this.label21.Size = new System.Drawing.Size(53, 15);
+            this.label21.TabIndex = 46;
+            this.label21.Text = "BLEED";
+            // 
+            // combobox_bleed
+            // 
+            this.combobox_bleed.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.combobox_bleed.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.combobox_bleed.FormattingEnabled = true;
+            object[] bleedItems = new object[128];
+            for (int i = 0; i < bleedItems.Length; i++)
+            {
+                bleedItems[i] = i.ToString();
+            }
+            this.combobox_bleed.Items.AddRange(bleedItems);
+            this.combobox_bleed.Location = new System.Drawing.Point(67, 44);
+            this.combobox_bleed.Margin = new System.Windows.Forms.Padding(4);
+            this.combobox_bleed.Name = "combobox_bleed";
+            this.combobox_bleed.Size = new System.Drawing.Size(65, 20);
+            this.combobox_bleed.TabIndex = 47;
+            // 
+            // combobox_ref_div_sel
+            // 
+            this.combobox_ref_div_sel.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.combobox_ref_div_sel.FormattingEnabled = true;
+            this.combobox_ref_div_sel.Items.AddRange(new object[] {
+            "x2",
+            "/1",
+            "/2",
+            "/4",
+            "/8"});
+            this.combobox_ref_div_sel.Location = new System.Drawing.Point(5, 60);
+            this.combobox_ref_div_sel.Margin = new System.Windows.Forms.Padding(4);
+            this.combobox_ref_div_sel.Name = "combobox_ref_div_sel";
+            this.combobox_ref_div_sel.Size = new System.Drawing.Size(85, 20);
+            this.combobox_ref_div_sel.TabIndex = 82;
+            // 
+            // combobox_PFD_Polarity
+            // 
+            this.combobox_PFD_Polarity.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.combobox_PFD_Polarity.FormattingEnabled = true;
+            this.combobox_PFD_Polarity.Items.AddRange(new object[] {
+            "0",
+            "1"});
+            this.combobox_PFD_Polarity.Location = new System.Drawing.Point(15, 68);
+            this.combobox_PFD_Polarity.Margin = new System.Windows.Forms.Padding(4);
+            this.combobox_PFD_Polarity.Name = "combobox_PFD_Polarity";
+            this.combobox_PFD_Polarity.Size = new System.Drawing.Size(65, 20);
+            this.combobox_PFD_Polarity.TabIndex = 89;
+            // 
+            // combobox_ref_mux_sel
+            // 
+            this.combobox_ref_mux_sel.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.combobox_ref_mux_sel.FormattingEnabled = true;
+            this.combobox_ref_mux_sel.Items.AddRange(new object[] {
+            "0",
+            "1"});
+            this.combobox_ref_mux_sel.Location = new System.Drawing.Point(7, 20);
+            this.combobox_ref_mux_sel.Margin = new System.Windows.Forms.Padding(4);
+            this.combobox_ref_mux_sel.Name = "combobox_ref_mux_sel";
+            this.combobox_ref_mux_sel.Size = new System.Drawing.Size(110, 20);
+            this.combobox_ref_mux_sel.TabIndex = 0;
+            // 
+            // label9
+            // 
+            this.label9.Location = new System.Drawing.Point(7, 21);
+            this.label9.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.label9.Name = "label9";
+            this.label9.Size = new System.Drawing.Size(65, 15);
+            this.label9.TabIndex = 0;
+            this.label9.Text = "MIX_BIAS";
+            // 
+            // combobox_mix_bias
+            // 
+            this.combobox_mix_bias.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.combobox_mix_bias.FormattingEnabled = true;
+            this.combobox_mix_bias.Items.AddRange(new object[] {
+            "30",
+            "33.75",
+            "37.5",
+            "41.25",
+            "45",
+            "48.75",
+            "52.5",
+            "56.25"});
+            this.combobox_mix_bias.Location = new System.Drawing.Point(75, 18);
+            this.combobox_mix_bias.Margin = new System.Windows.Forms.Padding(4);
+            this.combobox_mix_bias.Name = "combobox_mix_bias";
+            this.combobox_mix_bias.Size = new System.Drawing.Size(75, 20);
+            this.combobox_mix_bias.TabIndex = 1;
+            // 
+            // label8
+            // 
+            this.label8.Location = new System.Drawing.Point(7, 44);
+            this.label8.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.label8.Name = "label8";
+            this.label8.Size = new System.Drawing.Size(65, 15);
+            this.label8.TabIndex = 2;
+            this.label8.Text = "MIX_RDAC";
+            // 
+            // combobox_mix_rdac
+            // 
+            this.combobox_mix_rdac.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.combobox_mix_rdac.FormattingEnabled = true;
+            this.combobox_mix_rdac.Items.AddRange(new object[] {
+            "0",
+            "1",
+            "2",
+            "3",
+            "4",
+            "5",
+            "6",
+            "7",
+            "8",
+            "9",
+            "10",
+            "11",
+            "12",
+            "13",
+            "14",
+            "15"});
+            this.combobox_mix_rdac.Location = new System.Drawing.Point(75, 41);
+            this.combobox_mix_rdac.Margin = new System.Windows.Forms.Padding(4);
+            this.combobox_mix_rdac.Name = "combobox_mix_rdac";
+            this.combobox_mix_rdac.Size = new System.Drawing.Size(75, 20);
+            this.combobox_mix_rdac.TabIndex = 3;
+            // 
+            // label7
+            // 
+            this.label7.Location = new System.Drawing.Point(7, 67);
+            this.label7.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.label7.Name = "label7";
+            this.label7.Size = new System.Drawing.Size(65, 15);
+            this.label7.TabIndex = 4;
+            this.label7.Text = "MIX_CDAC";
+            // 
+            // combobox_mix_cdac
+            // 
+            this.combobox_mix_cdac.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.combobox_mix_cdac.FormattingEnabled = true;
+            this.combobox_mix_cdac.Items.AddRange(new object[] {
+            "0",
+            "1",
+            "2",
+            "3",
+            "4",
+            "5",
+            "6",
+            "7",
+            "8",
+            "9",
+            "10",
+            "11",
+            "12",
+            "13",
+            "14",
+            "15",
+            "16",
+            "17",
+            "18",
+            "19",
+            "20",
+            "21",
+            "22",
+            "23",
+            "24",
+            "25",
+            "26",
+            "27",
+            "28",
+            "29",
+            "30",
+            "31"});
+            this.combobox_mix_cdac.Location = new System.Drawing.Point(75, 64);
+            this.combobox_mix_cdac.Margin = new System.Windows.Forms.Padding(4);
+            this.combobox_mix_cdac.Name = "combobox_mix_cdac";
+            this.combobox_mix_cdac.Size = new System.Drawing.Size(75, 20);
+            this.combobox_mix_cdac.TabIndex = 5;
+            // 
+            // label_bal_cin_1
+            // 
+            this.label_bal_cin_1.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label_bal_cin_1.Location = new System.Drawing.Point(78, 130);
+            this.label_bal_cin_1.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.label_bal_cin_1.Name = "label_bal_cin_1";
+            this.label_bal_cin_1.Size = new System.Drawing.Size(60, 15);
+            this.label_bal_cin_1.TabIndex = 103;
+            this.label_bal_cin_1.Text = "BAL_CIN";
+            // 
+            // combobox_bal_cin_1
+            // 
+            this.combobox_bal_cin_1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.combobox_bal_cin_1.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.combobox_bal_cin_1.FormattingEnabled = true;
+            this.combobox_bal_cin_1.Items.AddRange(new object[] {
+            "0",
+            "1",
+            "2",
+            "3",
+            "4",
+            "5",
+            "6",
+            "7",
+            "8",
+            "9",
+            "10",
+            "11",
+            "12",
+            "13",
+            "14",
+            "15"});
+            this.combobox_bal_cin_1.Location = new System.Drawing.Point(80, 150);
+            this.combobox_bal_cin_1.Margin = new System.Windows.Forms.Padding(4);
+            this.combobox_bal_cin_1.Name = "combobox_bal_cin_1";
+            this.combobox_bal_cin_1.Size = new System.Drawing.Size(47, 20);
+            this.combobox_bal_cin_1.TabIndex = 104;
+            // 
+            // label_bal_cout_1
+            // 
+            this.label_bal_cout_1.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label_bal_cout_1.Location = new System.Drawing.Point(215, 130);
+            this.label_bal_cout_1.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.label_bal_cout_1.Name = "label_bal_cout_1";
+            this.label_bal_cout_1.Size = new System.Drawing.Size(72, 15);
+            this.label_bal_cout_1.TabIndex = 105;
+            this.label_bal_cout_1.Text = "BAL_COUT";
+            // 
+            // combobox_bal_cout_1
+            // 
+            this.combobox_bal_cout_1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.combobox_bal_cout_1.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.combobox_bal_cout_1.FormattingEnabled = true;
+            this.combobox_bal_cout_1.Items.AddRange(new object[] {
+            "0",
+            "1",
+            "2",
+            "3",
+            "4",
+            "5",
+            "6",
+            "7",
+            "8",
+            "9",
+            "10",
+            "11",
+            "12",
+            "13",
+            "14",
+            "15"});
+            this.combobox_bal_cout_1.Location = new System.Drawing.Point(220, 150);
+            this.combobox_bal_cout_1.Margin = new System.Windows.Forms.Padding(4);
+            this.combobox_bal_cout_1.Name = "combobox_bal_cout_1";
+            this.combobox_bal_cout_1.Size = new System.Drawing.Size(47, 20);
+            this.combobox_bal_cout_1.TabIndex = 106;
+            // 
+            // combobox_rfdsa_sel
+            // 
+            this.combobox_rfdsa_sel.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.combobox_rfdsa_sel.FormattingEnabled = true;
+            this.combobox_rfdsa_sel.Items.AddRange(new object[] {
+            "0",
+            "1",
+            "2",
+            "3",
+            "4",
+            "5",
+            "6",
+            "7",
+            "8",
+            "9",
+            "10",
+            "11",
+            "12",
+            "13",
+            "14",
+            "15"});
+            this.combobox_rfdsa_sel.Location = new System.Drawing.Point(7, 18);
+            this.combobox_rfdsa_sel.Margin = new System.Windows.Forms.Padding(4);
+            this.combobox_rfdsa_sel.Name = "combobox_rfdsa_sel";
+            this.combobox_rfdsa_sel.Size = new System.Drawing.Size(69, 20);
+            this.combobox_rfdsa_sel.TabIndex = 0;
+            // 
+            // combobox_rfsw_sel
+            // 
+            this.combobox_rfsw_sel.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.combobox_rfsw_sel.FormattingEnabled = true;
+            this.combobox_rfsw_sel.Items.AddRange(new object[] {
+            "0",
+            "1",
+            "2",
+            "3"});
+            this.combobox_rfsw_sel.Location = new System.Drawing.Point(7, 20);
+            this.combobox_rfsw_sel.Margin = new System.Windows.Forms.Padding(4);
+            this.combobox_rfsw_sel.Name = "combobox_rfsw_sel";
+            this.combobox_rfsw_sel.Size = new System.Drawing.Size(117, 20);
+            this.combobox_rfsw_sel.TabIndex = 0;
+            // 
+            // combobox_IF_GAIN
+            // 
+            this.combobox_IF_GAIN.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.combobox_IF_GAIN.FormattingEnabled = true;
+            this.combobox_IF_GAIN.Items.AddRange(new object[] {
+            "0",
+            "0.5",
+            "1",
+            "1.5",
+            "2",
+            "2.5",
+            "3",
+            "3.5",
+            "4",
+            "4.5",
+            "5",
+            "5.5",
+            "6",
+            "6.5",
+            "7",
+            "7.5",
+            "8",
+            "8.5",
+            "9",
+            "9.5",
+            "10",
+            "10.5",
+            "11",
+            "11.5",
+            "12",
+            "12.5",
+            "13",
+            "13.5",
+            "14",
+            "14.5",
+            "15",
+            "15.5"});
+            this.combobox_IF_GAIN.Location = new System.Drawing.Point(7, 17);
+            this.combobox_IF_GAIN.Margin = new System.Windows.Forms.Padding(4);
+            this.combobox_IF_GAIN.Name = "combobox_IF_GAIN";
+            this.combobox_IF_GAIN.Size = new System.Drawing.Size(62, 20);
+            this.combobox_IF_GAIN.TabIndex = 0;
+            this.InitializeComponentPart2();
+            this.InitializeComponentPart3();
+            this.InitializeComponentPart4();
+            this.InitializeComponentPart5();
+            this.InitializeComponentPart6();
+        }
+
+        #endregion
+
         private void InitializeComponentPart3()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MainForm));
@@ -985,6 +2129,7 @@ namespace CyreFen
             this.tabControl1.Controls.Add(this.tabPage1);
             this.tabControl1.Controls.Add(this.tabPage2);
             this.tabControl1.Controls.Add(this.tabPage3);
+            this.tabControl1.Controls.Add(this.tabPage5);
             this.tabControl1.Location = new System.Drawing.Point(16, 15);
             this.tabControl1.Margin = new System.Windows.Forms.Padding(4);
             this.tabControl1.Name = "tabControl1";
@@ -1105,5 +2250,457 @@ namespace CyreFen
             this.groupBox_calc_freq.Controls.Add(this.label25);
             this.groupBox_calc_freq.Controls.Add(this.button_inc);
         }
+
+        public System.Windows.Forms.TabControl tabControl1;
+        public System.Windows.Forms.TabPage tabPage1;
+        public System.Windows.Forms.Button button_IFA_form;
+        public System.Windows.Forms.Label label47;
+        public System.Windows.Forms.GroupBox groupBox_vco_sel_2;
+        public System.Windows.Forms.TextBox textBox_vtune_DAC_slope;
+        public System.Windows.Forms.TextBox textBox_vtune_DAC_offset;
+        public System.Windows.Forms.Label label_vtune_dac_slope;
+        public System.Windows.Forms.Label label_vtune_dac_offset;
+        public System.Windows.Forms.GroupBox groupBox_calc_freq;
+        public System.Windows.Forms.Button button_mod;
+        public System.Windows.Forms.Button button_frac;
+        public System.Windows.Forms.Button button_int;
+        public System.Windows.Forms.Label label26;
+        public System.Windows.Forms.TextBox textBox_mod;
+        public System.Windows.Forms.TextBox textBox_frac;
+        public System.Windows.Forms.TextBox textBox_int;
+        public System.Windows.Forms.Label label_mod;
+        public System.Windows.Forms.Label label_frac;
+        public System.Windows.Forms.ComboBox combobox_div_mode;
+        public System.Windows.Forms.Label label_int;
+        public System.Windows.Forms.Label label17;
+        public System.Windows.Forms.ComboBox combobox_sdm_divd_clr;
+        public System.Windows.Forms.ComboBox combobox_dith_en;
+        public System.Windows.Forms.ComboBox combobox_dith_mag;
+        public System.Windows.Forms.TextBox textBox_N;
+        public System.Windows.Forms.ComboBox combobox_dith_val;
+        public System.Windows.Forms.Button button_set_freq;
+        public System.Windows.Forms.TextBox textBox_step_size_mult;
+        public System.Windows.Forms.Label label_step_size_mult;
+        public System.Windows.Forms.Label label24;
+        public System.Windows.Forms.Button button_dec;
+        public System.Windows.Forms.Label label25;
+        public System.Windows.Forms.Button button_inc;
+        public System.Windows.Forms.Label label29;
+        public System.Windows.Forms.TextBox textBox_step_size;
+        public System.Windows.Forms.TextBox textBox_lo_out_freq;
+        public System.Windows.Forms.Label label_step_size;
+        public System.Windows.Forms.Label label_lo_freq;
+        public System.Windows.Forms.ComboBox combobox_amp;
+        public System.Windows.Forms.ComboBox combobox_BAND;
+        public System.Windows.Forms.Button button_synthform;
+        public System.Windows.Forms.GroupBox groupBox_VCO_freq;
+        public System.Windows.Forms.TextBox textBox_VCO_freq;
+        public System.Windows.Forms.GroupBox groupBox_prescalar;
+        public System.Windows.Forms.TextBox textBox_prescalar;
+        public System.Windows.Forms.GroupBox groupBox_LPF_VGS;
+        public System.Windows.Forms.Label label_VGS_bias;
+        public System.Windows.Forms.Label label_LPF;
+        public System.Windows.Forms.ComboBox comboBox_VGS;
+        public System.Windows.Forms.ComboBox comboBox_LPF;
+        public System.Windows.Forms.ComboBox combobox_bal_cout_2;
+        public System.Windows.Forms.Label label_bal_cout_2;
+        public System.Windows.Forms.ComboBox combobox_bal_cin_2;
+        public System.Windows.Forms.Label label_bal_cin_2;
+        public System.Windows.Forms.GroupBox groupBox4;
+        public System.Windows.Forms.Label label_GSMVCLLDO_R4;
+        public System.Windows.Forms.ComboBox comboBox_VCO_LDO_R4;
+        public System.Windows.Forms.Label label_GSMVCLLDO_R2;
+        public System.Windows.Forms.ComboBox comboBox_VCO_LDO_R2;
+        public System.Windows.Forms.Button button_dut_to_gui;
+        public System.Windows.Forms.TextBox textBox_textfile;
+        public System.Windows.Forms.Button button_write_txt;
+        public System.Windows.Forms.CheckBox checkbox_balun_en;
+        public System.Windows.Forms.Button button_init;
+        public System.Windows.Forms.Button button_software_reset;
+        public System.Windows.Forms.Button button_read_txt;
+        public System.Windows.Forms.TextBox textBox_usb_connected;
+        public System.Windows.Forms.TextBox textBox_hex_file_loaded;
+        public System.Windows.Forms.Button EnableAll;
+        public System.Windows.Forms.CheckBox checkbox_LO_LDO_EN;
+        public System.Windows.Forms.CheckBox checkbox_DIV_EN;
+        public System.Windows.Forms.Button Disable_All;
+        public System.Windows.Forms.CheckBox checkbox_VCO_EN;
+        public System.Windows.Forms.CheckBox checkbox_CP_EN;
+        public System.Windows.Forms.CheckBox checkbox_REF_BUF_EN;
+        public System.Windows.Forms.CheckBox checkbox_VCO_LDO_EN;
+        public System.Windows.Forms.CheckBox checkbox_VCOMUX_EN;
+        public System.Windows.Forms.CheckBox checkbox_LDO3p3_EN;
+        public System.Windows.Forms.CheckBox checkbox_LO_PATH_EN;
+        public System.Windows.Forms.CheckBox checkbox_MIX_EN0;
+        public System.Windows.Forms.CheckBox checkbox_MIX_EN1;
+        public System.Windows.Forms.CheckBox checkbox_RFSW_EN;
+        public System.Windows.Forms.CheckBox checkbox_RFDSA_EN;
+        public System.Windows.Forms.CheckBox checkbox_IF_AMP_EN;
+        public System.Windows.Forms.CheckBox checkbox_LO_DRV_EN;
+        public System.Windows.Forms.TextBox WriteDisplayAdd;
+        public System.Windows.Forms.ComboBox combobox_bal_cin_1;
+        public System.Windows.Forms.GroupBox groupBox_pfd;
+        public System.Windows.Forms.Label label_pfd_edge;
+        public System.Windows.Forms.TextBox textBox_pfd_freq;
+        public System.Windows.Forms.Label label_pfd_freq;
+        public System.Windows.Forms.ComboBox combobox_PFD_Polarity;
+        public System.Windows.Forms.GroupBox groupBox_rfmux_sel;
+        public System.Windows.Forms.ComboBox combobox_ref_mux_sel;
+        public System.Windows.Forms.GroupBox groupBox_vco_sel_1;
+        public System.Windows.Forms.CheckBox checkBox_auto_vco;
+        public System.Windows.Forms.TextBox textBox_band;
+        public System.Windows.Forms.ComboBox comboBox_vtune_source;
+        public System.Windows.Forms.Label label16;
+        public System.Windows.Forms.ComboBox combobox_BANDCAL;
+        public System.Windows.Forms.Label label4;
+        public System.Windows.Forms.ComboBox combobox_vco_sel;
+        public System.Windows.Forms.Label label30;
+        public System.Windows.Forms.ComboBox combobox_VCO_BAND_SRC;
+        public System.Windows.Forms.Label label18;
+        public System.Windows.Forms.Label label27;
+        public System.Windows.Forms.GroupBox groupBox1_pll_ref;
+        public System.Windows.Forms.Button button_ref_div_3;
+        public System.Windows.Forms.Button button_ref_div_2;
+        public System.Windows.Forms.Button button_ref_div_1;
+        public System.Windows.Forms.TextBox textBox_ref_div_3;
+        public System.Windows.Forms.TextBox textBox_ref_div_2;
+        public System.Windows.Forms.TextBox textBox_ref_div_1;
+        public System.Windows.Forms.Label label_pll_ref_div;
+        public System.Windows.Forms.ComboBox combobox_ref_div_sel;
+        public System.Windows.Forms.Label label_ref_in;
+        public System.Windows.Forms.TextBox textBox_ref_in;
+        public System.Windows.Forms.GroupBox groupBox_rfsw_sel;
+        public System.Windows.Forms.ComboBox combobox_rfsw_sel;
+        public System.Windows.Forms.GroupBox groupBox_rfdsa_sel;
+        public System.Windows.Forms.ComboBox combobox_rfdsa_sel;
+        public System.Windows.Forms.GroupBox groupBox_if_gain;
+        public System.Windows.Forms.ComboBox combobox_IF_GAIN;
+        public System.Windows.Forms.GroupBox groupBox_mixer_6620;
+        public System.Windows.Forms.ComboBox combobox_mix_cdac;
+        public System.Windows.Forms.Label label7;
+        public System.Windows.Forms.ComboBox combobox_mix_rdac;
+        public System.Windows.Forms.Label label8;
+        public System.Windows.Forms.ComboBox combobox_mix_bias;
+        public System.Windows.Forms.Label label9;
+        public System.Windows.Forms.GroupBox groupBox_amp;
+        public System.Windows.Forms.TextBox textBox_amp;
+        public System.Windows.Forms.GroupBox groupBox_LO_DIV_A;
+        public System.Windows.Forms.ComboBox comboBox_LO_DRV_LVL;
+        public System.Windows.Forms.Label label_LO_DRV_LVL;
+        public System.Windows.Forms.Label label_LO_DIV_A;
+        public System.Windows.Forms.ComboBox combobox_lo_div_a;
+        public System.Windows.Forms.GroupBox groupBox_charge_pump;
+        public System.Windows.Forms.CheckBox checkBox_bleed_polarity;
+        public System.Windows.Forms.Label label23;
+        public System.Windows.Forms.Label label22;
+        public System.Windows.Forms.ComboBox combobox_clk_edge;
+        public System.Windows.Forms.ComboBox combobox_cpctrl;
+        public System.Windows.Forms.ComboBox combobox_abldly;
+        public System.Windows.Forms.ComboBox combobox_bleed;
+        public System.Windows.Forms.ComboBox combobox_cscale;
+        public System.Windows.Forms.Label label21;
+        public System.Windows.Forms.Label label20;
+        public System.Windows.Forms.Label CLKEDGE;
+        public System.Windows.Forms.ComboBox combobox_bal_cout_1;
+        public System.Windows.Forms.Label label_bal_cout_1;
+        public System.Windows.Forms.Label label_bal_cin_1;
+        public System.Windows.Forms.TabPage tabPage2;
+        public System.Windows.Forms.GroupBox groupBox_sif_select;
+        public System.Windows.Forms.RadioButton radioButton_sif_f;
+        public System.Windows.Forms.RadioButton radioButton_sif_e;
+        public System.Windows.Forms.RadioButton radioButton_sif_d;
+        public System.Windows.Forms.RadioButton radioButton_sif_c;
+        public System.Windows.Forms.GroupBox groupBox2;
+        public System.Windows.Forms.CheckBox checkBox_vcocnt_dis;
+        public System.Windows.Forms.CheckBox checkBox_bandcal_dis;
+        public System.Windows.Forms.CheckBox checkBox_sdm_dis;
+        public System.Windows.Forms.Label label_set_delay;
+        public System.Windows.Forms.TextBox textBox_set_delay;
+        public System.Windows.Forms.ComboBox combobox_SCAN_EN;
+        public System.Windows.Forms.Label label40;
+        public System.Windows.Forms.ComboBox combobox_IF_IG_FUSE;
+        public System.Windows.Forms.Label label41;
+        public System.Windows.Forms.ComboBox combobox_IF_ID_FUSE;
+        public System.Windows.Forms.Label label36;
+        public System.Windows.Forms.ComboBox combobox_IF_CD_FUSE;
+        public System.Windows.Forms.Label label37;
+        public System.Windows.Forms.ComboBox combobox_IF_TS;
+        public System.Windows.Forms.Label label38;
+        public System.Windows.Forms.ComboBox combobox_IF_IG_BYP;
+        public System.Windows.Forms.Label label33;
+        public System.Windows.Forms.ComboBox combobox_IF_ID_BYP;
+        public System.Windows.Forms.Label label34;
+        public System.Windows.Forms.ComboBox combobox_IF_CD_BYP;
+        public System.Windows.Forms.Label label35;
+        public System.Windows.Forms.ComboBox combobox_IF_CAL_MUX;
+        public System.Windows.Forms.Label label32;
+        public System.Windows.Forms.GroupBox groupBox_read_write;
+        public System.Windows.Forms.TextBox textBox_read_0x49;
+        public System.Windows.Forms.Label label46;
+        public System.Windows.Forms.TextBox textBox_read_0x46;
+        public System.Windows.Forms.Label label_read_0x46;
+        public System.Windows.Forms.TextBox textBox_read_0x7b;
+        public System.Windows.Forms.Label label_read_0x7b;
+        public System.Windows.Forms.TextBox textBox_read_0x7d;
+        public System.Windows.Forms.Label label_read_0x7d;
+        public System.Windows.Forms.TextBox textBox_read_0x7c;
+        public System.Windows.Forms.Label label_read_0x7c;
+        public System.Windows.Forms.TextBox textBox_read_0x10;
+        public System.Windows.Forms.TextBox textBox_read_0x60;
+        public System.Windows.Forms.Label label19;
+        public System.Windows.Forms.Label label_read_0x60;
+        public System.Windows.Forms.TextBox textBox_read_0x51;
+        public System.Windows.Forms.Label label_read_0x51;
+        public System.Windows.Forms.TextBox textBox_read_0x50;
+        public System.Windows.Forms.Label label_read_0x50;
+        public System.Windows.Forms.TextBox textBox_read_0x45;
+        public System.Windows.Forms.Label label_read_0x45;
+        public System.Windows.Forms.TextBox textBox_read_0x44;
+        public System.Windows.Forms.Label label_read_0x44;
+        public System.Windows.Forms.TextBox textBox_read_0x43;
+        public System.Windows.Forms.Label label_read_0x43;
+        public System.Windows.Forms.TextBox textBox_read_0x42;
+        public System.Windows.Forms.Label label_read_0x42;
+        public System.Windows.Forms.TextBox textBox_read_0x40;
+        public System.Windows.Forms.Label label_read_0x40;
+        public System.Windows.Forms.TextBox textBox_read_0x31;
+        public System.Windows.Forms.Label label_read_0x31;
+        public System.Windows.Forms.TextBox textBox_read_0x30;
+        public System.Windows.Forms.Label label_read_0x30;
+        public System.Windows.Forms.TextBox textBox_read_0x23;
+        public System.Windows.Forms.Label label_read_0x23;
+        public System.Windows.Forms.TextBox textBox_read_0x22;
+        public System.Windows.Forms.Label label_read_0x22;
+        public System.Windows.Forms.TextBox textBox_read_0x21;
+        public System.Windows.Forms.Label label_read_0x21;
+        public System.Windows.Forms.TextBox textBox_read_0x20;
+        public System.Windows.Forms.Label label_read_0x20;
+        public System.Windows.Forms.TextBox textBox_read_0x04;
+        public System.Windows.Forms.Label label_read_0x04;
+        public System.Windows.Forms.TextBox textBox_read_0x03;
+        public System.Windows.Forms.Label label_read_0x03;
+        public System.Windows.Forms.TextBox textBox_read_0x02;
+        public System.Windows.Forms.Label label_read_0x02;
+        public System.Windows.Forms.TextBox textBox_read_0x01;
+        public System.Windows.Forms.Label label_read_0x01;
+        public System.Windows.Forms.Label label15;
+        public System.Windows.Forms.TextBox textBox_SIF_VER;
+        public System.Windows.Forms.Label label14;
+        public System.Windows.Forms.TextBox textBox_PART_ID;
+        public System.Windows.Forms.Label label13;
+        public System.Windows.Forms.TextBox textBox_IS_RESET;
+        public System.Windows.Forms.Label label12;
+        public System.Windows.Forms.TextBox textBox_VCO_SW_CAL;
+        public System.Windows.Forms.Label label11;
+        public System.Windows.Forms.TextBox textBox_DIV_VER;
+        public System.Windows.Forms.Label label10;
+        public System.Windows.Forms.TextBox textBox_VARIANT;
+        public System.Windows.Forms.Label label6;
+        public System.Windows.Forms.TextBox textBox_BE_VER;
+        public System.Windows.Forms.Label label5;
+        public System.Windows.Forms.TextBox textBox_FE_VER;
+        public System.Windows.Forms.Label label2;
+        public System.Windows.Forms.Label label3;
+        public System.Windows.Forms.Label label1;
+        public System.Windows.Forms.TextBox textBox_read_data;
+        public System.Windows.Forms.TextBox textbox_write_Data;
+        public System.Windows.Forms.Button button_read_dut;
+        public System.Windows.Forms.Button button_write;
+        public System.Windows.Forms.TextBox textbox_Address;
+        public System.Windows.Forms.TabPage tabPage3;
+        public System.Windows.Forms.TextBox textBox_0x49_dtg;
+        public System.Windows.Forms.TextBox textBox_0x49_hex;
+        public System.Windows.Forms.TextBox textBox_diag_49_0;
+        public System.Windows.Forms.TextBox textBox_diag_49_1;
+        public System.Windows.Forms.TextBox textBox_diag_49_2;
+        public System.Windows.Forms.TextBox textBox_diag_49_3;
+        public System.Windows.Forms.Label label_diag_49;
+        public System.Windows.Forms.TextBox textBox_0x7d_dtg;
+        public System.Windows.Forms.TextBox textBox_0x7d_hex;
+        public System.Windows.Forms.TextBox textBox_diag_46_0;
+        public System.Windows.Forms.TextBox textBox_diag_46_1;
+        public System.Windows.Forms.TextBox textBox_diag_46_2;
+        public System.Windows.Forms.TextBox textBox_diag_46_3;
+        public System.Windows.Forms.Label label_diag_7d;
+        public System.Windows.Forms.Button button2;
+        public System.Windows.Forms.Button button1;
+        public System.Windows.Forms.Label label44;
+        public System.Windows.Forms.Label label45;
+        public System.Windows.Forms.Label label43;
+        public System.Windows.Forms.Label label42;
+        public System.Windows.Forms.TextBox textBox_0x7c_dtg;
+        public System.Windows.Forms.TextBox textBox_0x7b_dtg;
+        public System.Windows.Forms.TextBox textBox_0x60_dtg;
+        public System.Windows.Forms.TextBox textBox_0x51_dtg;
+        public System.Windows.Forms.TextBox textBox_0x50_dtg;
+        public System.Windows.Forms.TextBox textBox_0x46_dtg;
+        public System.Windows.Forms.TextBox textBox_0x45_dtg;
+        public System.Windows.Forms.TextBox textBox_0x44_dtg;
+        public System.Windows.Forms.TextBox textBox_0x43_dtg;
+        public System.Windows.Forms.TextBox textBox_0x42_dtg;
+        public System.Windows.Forms.TextBox textBox_0x40_dtg;
+        public System.Windows.Forms.TextBox textBox_0x7c_hex;
+        public System.Windows.Forms.TextBox textBox_0x7b_hex;
+        public System.Windows.Forms.TextBox textBox_0x60_hex;
+        public System.Windows.Forms.TextBox textBox_0x51_hex;
+        public System.Windows.Forms.TextBox textBox_0x50_hex;
+        public System.Windows.Forms.TextBox textBox_0x46_hex;
+        public System.Windows.Forms.TextBox textBox_0x45_hex;
+        public System.Windows.Forms.TextBox textBox_0x44_hex;
+        public System.Windows.Forms.TextBox textBox_0x43_hex;
+        public System.Windows.Forms.TextBox textBox_0x42_hex;
+        public System.Windows.Forms.TextBox textBox_0x40_hex;
+        public System.Windows.Forms.TextBox textBox_0x31_dtg;
+        public System.Windows.Forms.TextBox textBox_0x30_dtg;
+        public System.Windows.Forms.TextBox textBox_0x23_dtg;
+        public System.Windows.Forms.TextBox textBox_0x22_dtg;
+        public System.Windows.Forms.TextBox textBox_0x21_dtg;
+        public System.Windows.Forms.TextBox textBox_0x20_dtg;
+        public System.Windows.Forms.TextBox textBox_0x10_dtg;
+        public System.Windows.Forms.TextBox textBox_0x4_dtg;
+        public System.Windows.Forms.TextBox textBox_0x3_dtg;
+        public System.Windows.Forms.TextBox textBox_0x2_dtg;
+        public System.Windows.Forms.TextBox textBox_0x1_dtg;
+        public System.Windows.Forms.TextBox textBox_0x31_hex;
+        public System.Windows.Forms.TextBox textBox_0x30_hex;
+        public System.Windows.Forms.TextBox textBox_0x23_hex;
+        public System.Windows.Forms.TextBox textBox_0x22_hex;
+        public System.Windows.Forms.TextBox textBox_0x21_hex;
+        public System.Windows.Forms.TextBox textBox_0x20_hex;
+        public System.Windows.Forms.TextBox textBox_0x10_hex;
+        public System.Windows.Forms.TextBox textBox_0x4_hex;
+        public System.Windows.Forms.TextBox textBox_0x3_hex;
+        public System.Windows.Forms.TextBox textBox_0x2_hex;
+        public System.Windows.Forms.TextBox textBox_0x1_hex;
+        public System.Windows.Forms.TextBox textBox_diag_7d_0;
+        public System.Windows.Forms.TextBox textBox_diag_7d_1;
+        public System.Windows.Forms.TextBox textBox_diag_7d_2;
+        public System.Windows.Forms.TextBox textBox_diag_7d_3;
+        public System.Windows.Forms.TextBox textBox_diag_7c_0;
+        public System.Windows.Forms.TextBox textBox_diag_7c_1;
+        public System.Windows.Forms.TextBox textBox_diag_7c_2;
+        public System.Windows.Forms.TextBox textBox_diag_7c_3;
+        public System.Windows.Forms.TextBox textBox_diag_7b_0;
+        public System.Windows.Forms.TextBox textBox_diag_7b_1;
+        public System.Windows.Forms.TextBox textBox_diag_7b_2;
+        public System.Windows.Forms.TextBox textBox_diag_7b_3;
+        public System.Windows.Forms.TextBox textBox_diag_60_0;
+        public System.Windows.Forms.TextBox textBox_diag_60_1;
+        public System.Windows.Forms.TextBox textBox_diag_60_2;
+        public System.Windows.Forms.TextBox textBox_diag_60_3;
+        public System.Windows.Forms.TextBox textBox_diag_51_0;
+        public System.Windows.Forms.TextBox textBox_diag_51_1;
+        public System.Windows.Forms.TextBox textBox_diag_51_2;
+        public System.Windows.Forms.TextBox textBox_diag_51_3;
+        public System.Windows.Forms.TextBox textBox_diag_50_0;
+        public System.Windows.Forms.TextBox textBox_diag_50_1;
+        public System.Windows.Forms.TextBox textBox_diag_50_2;
+        public System.Windows.Forms.TextBox textBox_diag_50_3;
+        public System.Windows.Forms.TextBox textBox_diag_45_0;
+        public System.Windows.Forms.TextBox textBox_diag_45_1;
+        public System.Windows.Forms.TextBox textBox_diag_45_2;
+        public System.Windows.Forms.TextBox textBox_diag_45_3;
+        public System.Windows.Forms.TextBox textBox_diag_44_0;
+        public System.Windows.Forms.TextBox textBox_diag_44_1;
+        public System.Windows.Forms.TextBox textBox_diag_44_2;
+        public System.Windows.Forms.TextBox textBox_diag_44_3;
+        public System.Windows.Forms.TextBox textBox_diag_43_0;
+        public System.Windows.Forms.TextBox textBox_diag_43_1;
+        public System.Windows.Forms.TextBox textBox_diag_43_2;
+        public System.Windows.Forms.TextBox textBox_diag_43_3;
+        public System.Windows.Forms.TextBox textBox_diag_42_0;
+        public System.Windows.Forms.TextBox textBox_diag_42_1;
+        public System.Windows.Forms.TextBox textBox_diag_42_2;
+        public System.Windows.Forms.TextBox textBox_diag_42_3;
+        public System.Windows.Forms.TextBox textBox_diag_40_0;
+        public System.Windows.Forms.TextBox textBox_diag_40_1;
+        public System.Windows.Forms.TextBox textBox_diag_40_2;
+        public System.Windows.Forms.TextBox textBox_diag_40_3;
+        public System.Windows.Forms.TextBox textBox_diag_31_0;
+        public System.Windows.Forms.TextBox textBox_diag_31_1;
+        public System.Windows.Forms.TextBox textBox_diag_31_2;
+        public System.Windows.Forms.TextBox textBox_diag_31_3;
+        public System.Windows.Forms.TextBox textBox_diag_30_0;
+        public System.Windows.Forms.TextBox textBox_diag_30_1;
+        public System.Windows.Forms.TextBox textBox_diag_30_2;
+        public System.Windows.Forms.TextBox textBox_diag_30_3;
+        public System.Windows.Forms.TextBox textBox_diag_23_0;
+        public System.Windows.Forms.TextBox textBox_diag_23_1;
+        public System.Windows.Forms.TextBox textBox_diag_23_2;
+        public System.Windows.Forms.TextBox textBox_diag_23_3;
+        public System.Windows.Forms.TextBox textBox_diag_22_0;
+        public System.Windows.Forms.TextBox textBox_diag_22_1;
+        public System.Windows.Forms.TextBox textBox_diag_22_2;
+        public System.Windows.Forms.TextBox textBox_diag_22_3;
+        public System.Windows.Forms.TextBox textBox_diag_21_0;
+        public System.Windows.Forms.TextBox textBox_diag_21_1;
+        public System.Windows.Forms.TextBox textBox_diag_21_2;
+        public System.Windows.Forms.TextBox textBox_diag_21_3;
+        public System.Windows.Forms.TextBox textBox_diag_20_0;
+        public System.Windows.Forms.TextBox textBox_diag_20_1;
+        public System.Windows.Forms.TextBox textBox_diag_20_2;
+        public System.Windows.Forms.TextBox textBox_diag_20_3;
+        public System.Windows.Forms.TextBox textBox_diag_10_0;
+        public System.Windows.Forms.TextBox textBox_diag_10_1;
+        public System.Windows.Forms.TextBox textBox_diag_10_2;
+        public System.Windows.Forms.TextBox textBox_diag_10_3;
+        public System.Windows.Forms.TextBox textBox_diag_04_0;
+        public System.Windows.Forms.TextBox textBox_diag_04_1;
+        public System.Windows.Forms.TextBox textBox_diag_04_2;
+        public System.Windows.Forms.TextBox textBox_diag_04_3;
+        public System.Windows.Forms.TextBox textBox_diag_03_0;
+        public System.Windows.Forms.TextBox textBox_diag_03_1;
+        public System.Windows.Forms.TextBox textBox_diag_03_2;
+        public System.Windows.Forms.TextBox textBox_diag_03_3;
+        public System.Windows.Forms.TextBox textBox_diag_02_0;
+        public System.Windows.Forms.TextBox textBox_diag_02_1;
+        public System.Windows.Forms.TextBox textBox_diag_02_2;
+        public System.Windows.Forms.TextBox textBox_diag_02_3;
+        public System.Windows.Forms.TextBox textBox_diag_01_0;
+        public System.Windows.Forms.TextBox textBox_diag_01_1;
+        public System.Windows.Forms.TextBox textBox_diag_01_2;
+        public System.Windows.Forms.TextBox textBox_diag_01_3;
+        public System.Windows.Forms.Label label_diag_7c;
+        public System.Windows.Forms.Label label_diag_7b;
+        public System.Windows.Forms.Label label_diag_60;
+        public System.Windows.Forms.Label label_diag_51;
+        public System.Windows.Forms.Label label_diag_50;
+        public System.Windows.Forms.Label label_diag_46;
+        public System.Windows.Forms.Label label_diag_45;
+        public System.Windows.Forms.Label label_diag_44;
+        public System.Windows.Forms.Label label_diag_43;
+        public System.Windows.Forms.Label label_diag_42;
+        public System.Windows.Forms.Label label_diag_40;
+        public System.Windows.Forms.Label label64;
+        public System.Windows.Forms.Label label65;
+        public System.Windows.Forms.Label label_diag_31;
+        public System.Windows.Forms.Label label_diag_30;
+        public System.Windows.Forms.Label label_diag_23;
+        public System.Windows.Forms.Label label_diag_22;
+        public System.Windows.Forms.Label label_diag_21;
+        public System.Windows.Forms.Label label_diag_20;
+        public System.Windows.Forms.Label label_diag_10;
+        public System.Windows.Forms.Label label_diag_04;
+        public System.Windows.Forms.Label label_diag_03;
+        public System.Windows.Forms.Label label_diag_02;
+        public System.Windows.Forms.Label label_diag_01;
+        public System.Windows.Forms.Label label39;
+        public System.Windows.Forms.Label label31;
+        public System.Windows.Forms.Label label28;
+        public System.Windows.Forms.TabPage tabPage5;
+        public System.Windows.Forms.Button button_next_8;
+        public System.Windows.Forms.Button button_next_4;
+        public System.Windows.Forms.Button button_next;
+        public System.Windows.Forms.VScrollBar vScrollBar_z;
+        public System.Windows.Forms.VScrollBar vScrollBar_y;
+        public System.Windows.Forms.VScrollBar vScrollBar_x;
+        public System.Windows.Forms.VScrollBar vScrollBar1;
+        public System.Windows.Forms.Button button_int_sweep;
+        public System.Windows.Forms.Button button_lo_sweep;
+        public System.Windows.Forms.Label label48;
+        public System.Windows.Forms.Label label49;
+        public System.Windows.Forms.TabPage tabPage4;
+        public System.Windows.Forms.TextBox textBox2;
+        public System.Windows.Forms.TextBox textBox1;
     }
 }
