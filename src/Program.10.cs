@@ -83,49 +83,49 @@ namespace CyreFen
             // Bits 14..0 of register 0x2 are the low 15 bits of INT, and INT bit 15 and above
             // never reach the register. For example, INT = 100 with DIV_MODE = 0 gives 0x0064, and
             // INT = 100 with DIV_MODE = 1 gives 0x8064.
-            if ((INT & 0x4000) == 0)
+            if (((int)INT & 0x4000) == 0)
             { mainform.textBox_diag_02_3.Text += "0"; }
             else { mainform.textBox_diag_02_3.Text += "1"; }
-            if ((INT & 0x2000) == 0)
+            if (((int)INT & 0x2000) == 0)
             { mainform.textBox_diag_02_3.Text += "0"; }
             else { mainform.textBox_diag_02_3.Text += "1"; }
-            if ((INT & 0x1000) == 0)
+            if (((int)INT & 0x1000) == 0)
             { mainform.textBox_diag_02_3.Text += "0"; }
             else { mainform.textBox_diag_02_3.Text += "1"; }
-            if ((INT & 0x800) == 0)
+            if (((int)INT & 0x800) == 0)
             { mainform.textBox_diag_02_2.Text = "0"; }
             else { mainform.textBox_diag_02_2.Text = "1"; }
-            if ((INT & 0x400) == 0)
+            if (((int)INT & 0x400) == 0)
             { mainform.textBox_diag_02_2.Text += "0"; }
             else { mainform.textBox_diag_02_2.Text += "1"; }
-            if ((INT & 0x200) == 0)
+            if (((int)INT & 0x200) == 0)
             { mainform.textBox_diag_02_2.Text += "0"; }
             else { mainform.textBox_diag_02_2.Text += "1"; }
-            if ((INT & 0x100) == 0)
+            if (((int)INT & 0x100) == 0)
             { mainform.textBox_diag_02_2.Text += "0"; }
             else { mainform.textBox_diag_02_2.Text += "1"; }
-            if ((INT & 0x80) == 0)
+            if (((int)INT & 0x80) == 0)
             { mainform.textBox_diag_02_1.Text = "0"; }
             else { mainform.textBox_diag_02_1.Text = "1"; }
-            if ((INT & 0x40) == 0)
+            if (((int)INT & 0x40) == 0)
             { mainform.textBox_diag_02_1.Text += "0"; }
             else { mainform.textBox_diag_02_1.Text += "1"; }
-            if ((INT & 0x20) == 0)
+            if (((int)INT & 0x20) == 0)
             { mainform.textBox_diag_02_1.Text += "0"; }
             else { mainform.textBox_diag_02_1.Text += "1"; }
-            if ((INT & 0x10) == 0)
+            if (((int)INT & 0x10) == 0)
             { mainform.textBox_diag_02_1.Text += "0"; }
             else { mainform.textBox_diag_02_1.Text += "1"; }
-            if ((INT & 0x08) == 0)
+            if (((int)INT & 0x08) == 0)
             { mainform.textBox_diag_02_0.Text = "0"; }
             else { mainform.textBox_diag_02_0.Text = "1"; }
-            if ((INT & 0x04) == 0)
+            if (((int)INT & 0x04) == 0)
             { mainform.textBox_diag_02_0.Text += "0"; }
             else { mainform.textBox_diag_02_0.Text += "1"; }
-            if ((INT & 0x02) == 0)
+            if (((int)INT & 0x02) == 0)
             { mainform.textBox_diag_02_0.Text += "0"; }
             else { mainform.textBox_diag_02_0.Text += "1"; }
-            if ((INT & 0x01) == 0)
+            if (((int)INT & 0x01) == 0)
             { mainform.textBox_diag_02_0.Text += "0"; }
             else { mainform.textBox_diag_02_0.Text += "1"; }
 
@@ -138,40 +138,40 @@ namespace CyreFen
             // low 12 bits are shown. For example, FRAC = 0xABC gives 0x0ABC, and FRAC = 0x1ABC
             // also gives 0x0ABC.
             mainform.textBox_diag_03_3.Text = "0000";
-            if ((FRAC & 0x800) == 0)
+            if (((int)FRAC & 0x800) == 0)
             { mainform.textBox_diag_03_2.Text = "0"; }
             else { mainform.textBox_diag_03_2.Text = "1"; }
-            if ((FRAC & 0x400) == 0)
+            if (((int)FRAC & 0x400) == 0)
             { mainform.textBox_diag_03_2.Text += "0"; }
             else { mainform.textBox_diag_03_2.Text += "1"; }
-            if ((FRAC & 0x200) == 0)
+            if (((int)FRAC & 0x200) == 0)
             { mainform.textBox_diag_03_2.Text += "0"; }
             else { mainform.textBox_diag_03_2.Text += "1"; }
-            if ((FRAC & 0x100) == 0)
+            if (((int)FRAC & 0x100) == 0)
             { mainform.textBox_diag_03_2.Text += "0"; }
             else { mainform.textBox_diag_03_2.Text += "1"; }
-            if ((FRAC & 0x80) == 0)
+            if (((int)FRAC & 0x80) == 0)
             { mainform.textBox_diag_03_1.Text = "0"; }
             else { mainform.textBox_diag_03_1.Text = "1"; }
-            if ((FRAC & 0x40) == 0)
+            if (((int)FRAC & 0x40) == 0)
             { mainform.textBox_diag_03_1.Text += "0"; }
             else { mainform.textBox_diag_03_1.Text += "1"; }
-            if ((FRAC & 0x20) == 0)
+            if (((int)FRAC & 0x20) == 0)
             { mainform.textBox_diag_03_1.Text += "0"; }
             else { mainform.textBox_diag_03_1.Text += "1"; }
-            if ((FRAC & 0x10) == 0)
+            if (((int)FRAC & 0x10) == 0)
             { mainform.textBox_diag_03_1.Text += "0"; }
             else { mainform.textBox_diag_03_1.Text += "1"; }
-            if ((FRAC & 0x08) == 0)
+            if (((int)FRAC & 0x08) == 0)
             { mainform.textBox_diag_03_0.Text = "0"; }
             else { mainform.textBox_diag_03_0.Text = "1"; }
-            if ((FRAC & 0x04) == 0)
+            if (((int)FRAC & 0x04) == 0)
             { mainform.textBox_diag_03_0.Text += "0"; }
             else { mainform.textBox_diag_03_0.Text += "1"; }
-            if ((FRAC & 0x02) == 0)
+            if (((int)FRAC & 0x02) == 0)
             { mainform.textBox_diag_03_0.Text += "0"; }
             else { mainform.textBox_diag_03_0.Text += "1"; }
-            if ((FRAC & 0x01) == 0)
+            if (((int)FRAC & 0x01) == 0)
             { mainform.textBox_diag_03_0.Text += "0"; }
             else { mainform.textBox_diag_03_0.Text += "1"; }
 
@@ -182,52 +182,52 @@ namespace CyreFen
 
             // Register 0x4 carries the low 16 bits of MOD unchanged. For example, MOD = 4096 gives
             // 0x1000.
-            if ((MOD & 0x8000) == 0)
+            if (((int)MOD & 0x8000) == 0)
             { mainform.textBox_diag_04_3.Text = "0"; }
             else { mainform.textBox_diag_04_3.Text = "1"; }
-            if ((MOD & 0x4000) == 0)
+            if (((int)MOD & 0x4000) == 0)
             { mainform.textBox_diag_04_3.Text += "0"; }
             else { mainform.textBox_diag_04_3.Text += "1"; }
-            if ((MOD & 0x2000) == 0)
+            if (((int)MOD & 0x2000) == 0)
             { mainform.textBox_diag_04_3.Text += "0"; }
             else { mainform.textBox_diag_04_3.Text += "1"; }
-            if ((MOD & 0x1000) == 0)
+            if (((int)MOD & 0x1000) == 0)
             { mainform.textBox_diag_04_3.Text += "0"; }
             else { mainform.textBox_diag_04_3.Text += "1"; }
-            if ((MOD & 0x0800) == 0)
+            if (((int)MOD & 0x0800) == 0)
             { mainform.textBox_diag_04_2.Text = "0"; }
             else { mainform.textBox_diag_04_2.Text = "1"; }
-            if ((MOD & 0x0400) == 0)
+            if (((int)MOD & 0x0400) == 0)
             { mainform.textBox_diag_04_2.Text += "0"; }
             else { mainform.textBox_diag_04_2.Text += "1"; }
-            if ((MOD & 0x0200) == 0)
+            if (((int)MOD & 0x0200) == 0)
             { mainform.textBox_diag_04_2.Text += "0"; }
             else { mainform.textBox_diag_04_2.Text += "1"; }
-            if ((MOD & 0x0100) == 0)
+            if (((int)MOD & 0x0100) == 0)
             { mainform.textBox_diag_04_2.Text += "0"; }
             else { mainform.textBox_diag_04_2.Text += "1"; }
-            if ((MOD & 0x0080) == 0)
+            if (((int)MOD & 0x0080) == 0)
             { mainform.textBox_diag_04_1.Text = "0"; }
             else { mainform.textBox_diag_04_1.Text = "1"; }
-            if ((MOD & 0x0040) == 0)
+            if (((int)MOD & 0x0040) == 0)
             { mainform.textBox_diag_04_1.Text += "0"; }
             else { mainform.textBox_diag_04_1.Text += "1"; }
-            if ((MOD & 0x0020) == 0)
+            if (((int)MOD & 0x0020) == 0)
             { mainform.textBox_diag_04_1.Text += "0"; }
             else { mainform.textBox_diag_04_1.Text += "1"; }
-            if ((MOD & 0x0010) == 0)
+            if (((int)MOD & 0x0010) == 0)
             { mainform.textBox_diag_04_1.Text += "0"; }
             else { mainform.textBox_diag_04_1.Text += "1"; }
-            if ((MOD & 0x0008) == 0)
+            if (((int)MOD & 0x0008) == 0)
             { mainform.textBox_diag_04_0.Text = "0"; }
             else { mainform.textBox_diag_04_0.Text = "1"; }
-            if ((MOD & 0x0004) == 0)
+            if (((int)MOD & 0x0004) == 0)
             { mainform.textBox_diag_04_0.Text += "0"; }
             else { mainform.textBox_diag_04_0.Text += "1"; }
-            if ((MOD & 0x0002) == 0)
+            if (((int)MOD & 0x0002) == 0)
             { mainform.textBox_diag_04_0.Text += "0"; }
             else { mainform.textBox_diag_04_0.Text += "1"; }
-            if ((MOD & 0x0001) == 0)
+            if (((int)MOD & 0x0001) == 0)
             { mainform.textBox_diag_04_0.Text += "0"; }
             else { mainform.textBox_diag_04_0.Text += "1"; }
 

@@ -862,8 +862,7 @@ namespace CyreFen
             // Adding 0x44 to an empty string gives "68", the decimal form that the address box
             // expects.
             mainform.textbox_Address.Text = (0x44 + "");
-            // Reg44 is written as it stands. DIV_J_8_9_MODE only reaches the chip after Reg44 has
-            // been rebuilt with it.
+            Reg44 = BANDCAL + (2 * SDM_DIVD_CLR) + (4 * SDM_CG_DIS) + (8 * BANDCAL_CG_DIS) + (16 * VCOCNT_CG_DIS) + (32 * DIV_J_8_9_MODE);
             mainform.textbox_write_Data.Text = string.Format("{0}", Reg44);
             Write_Click(null, null);
 

@@ -6,61 +6,6 @@ namespace CyreFen
 {
     public static partial class Program
     {
-        public static MainForm mainform;
-        public static SynthForm synthform;
-        public static IFAForm ifaform;
-
-        private static string ChipID;
-        private static int Reg01;
-        private static int Reg02;
-        private static double INT;
-        private static int Reg03;
-        private static double FRAC;
-        private static int Reg04;
-        private static double MOD;
-        private static int Reg10;
-        private static int Reg22;
-        private static int Reg44;
-        private static int SDM_DIVD_CLR;
-        private static int BANDCAL;
-        private static int Reg49;
-
-        //Flags
-        private static bool fill_GUI;
-        private static int DIV_MODE;
-        private static bool IFA_Main_Bias_En;
-        private static int IFA_Main_Bias_Level;
-        private static bool IFA_Linearity_Bias_En;
-        private static int IFA_Linearity_Bias_Level;
-        private static int IFA_Main_Slope;
-        private static int IFA_Linearity_Slope;
-        private static bool IFA_Main_HiEffP_En;
-        private static bool IFA_Linearity_HiEffP_En;
-        private static int VCO_SEL;
-        private static int LO_DIV_A;
-        private static int LO_DRV_LVL;
-        private static int VCO_LDO_R2;
-        private static int VCO_LDO_R4;
-        private static int DIV_J_8_9_MODE;
-        private static int SDM_CG_DIS;
-        private static int BANDCAL_CG_DIS;
-        private static int VCOCNT_CG_DIS;
-        private static int VTUNE_DAC_Offset;
-        private static int VTUNE_DAC_Slope;
-
-        private static double pll_ref_in;        /*Reference frequency                     */
-        private static double pfd_freq;          /*Phase Frequency Detector Frequency      */
-
-        private static double lo_out_freq;       /*LO Output Frequency                     */
-        private static double vco_freq;          /*VCO Frequency                           */
-
-        private static double lo_out_step_size;  /*LO Output Frequency Step Size           */
-        private static double lo_out_step_size_mult;
-        private static double lo_divide;         /*LO Divider value                       */
-        private static double prescalar;         /*default is 1x, only 2x possible        */
-
-        private static bool auto_vco;            /*flag to allow automatic selection of VCO core */
-
         private static void textBox_vtune_DAC_slope_KeyDown(object sender, KeyEventArgs e)
         {
             // Comparing the key name to "Return" means the value is applied only when Enter is
@@ -464,15 +409,19 @@ namespace CyreFen
         }
         private static void radioButton_sif_c_Click(object sender, EventArgs e)
         {
+            sif = "c";
         }
         private static void radioButton_sif_d_Click(object sender, EventArgs e)
         {
+            sif = "d";
         }
         private static void radioButton_sif_e_Click(object sender, EventArgs e)
         {
+            sif = "e";
         }
         private static void radioButton_sif_f_Click(object sender, EventArgs e)
         {
+            sif = "f";
         }
         private static void button_init_Click(object sender, EventArgs e)
         {

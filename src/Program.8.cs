@@ -900,7 +900,7 @@ namespace CyreFen
                         case "45":
                             MIX_BIAS = 4;
                             break;
-                        case "-48.75":
+                        case "48.75":
                             MIX_BIAS = 5;
                             break;
                         case "52.5":

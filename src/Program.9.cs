@@ -238,7 +238,7 @@ namespace CyreFen
             else
                 device_states[40] = "disable";
 
-            if (ifaform.checkBox_IFA_Main_Bias_Enable.Checked)
+            if (ifaform.checkBox_IFA_Linearity_Bias_Enable.Checked)
                 device_states[41] = "enable";
             else
                 device_states[41] = "disable";
