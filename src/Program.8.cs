@@ -630,14 +630,9 @@ namespace CyreFen
                     // start real/code version text in UI and CFF here
                     Console.WriteLine(string.Format("BLEED value is {0}", double.Parse(device_states[26])));
                     double bleed_calc = double.Parse(device_states[26]);
-                    // The magnitude is counted in steps of 31.25 and truncated, and 128 is added
-                    // for negative values. For example, -62.5 gives 2 + 128 = 130. The result is
-                    // used directly as the bleed combobox index.
+                    // The magnitude is counted in steps of 31.25 and truncated; it is the bleed
+                    // combobox index, and the sign sets the polarity box below.
                     BLEED = (int)(Math.Abs(bleed_calc) / 31.25);     //weird conversion because of rounding to three decimal precision in octave (max)
-                    if (bleed_calc < 0)
-                    {
-                        BLEED = BLEED + 128;
-                    }
                     Console.WriteLine(string.Format("bleed_calc = {0}, BLEED = {1}", bleed_calc, BLEED));
 
                     // maintains reference and feedback alignment
@@ -959,6 +954,8 @@ namespace CyreFen
                     mainform.combobox_ref_mux_sel.SelectedIndex = REF_MUX_SEL;
                     mainform.combobox_PFD_Polarity.SelectedIndex = PFD_Polarity;
                     mainform.combobox_bleed.SelectedIndex = BLEED;
+                    mainform.checkBox_bleed_polarity.Checked = !device_states[26].StartsWith("-");
+                    checkBox_bleed_polarity_Click(null, null);
                     mainform.combobox_abldly.SelectedIndex = ABLDLY;
                     mainform.combobox_cpctrl.SelectedIndex = CPCTRL;
                     mainform.combobox_clk_edge.SelectedIndex = CLKEDGE;

@@ -104,28 +104,11 @@ namespace CyreFen
             device_states[23] = String.Format("{0}",lo_divide);
             device_states[24] = String.Format("{0}",PFD_Polarity);
 
-            // Only the codes 0, 1, 3 and 7 have labels. Any other code is written as "0", the same
-            // as code 0.
-            switch (CSCALE)
-            {
-                case 0: device_states[25] = "0";
-                    break;
-                case 1: device_states[25] = "500";
-                    break;
-                case 3: device_states[25] = "1000";
-                    break;
-                case 7: device_states[25] = "1500";
-                    break;
-                default: device_states[25] = "0";
-                    break;
-            }
-                    
-            // Codes below 32 give negative steps of 15.625 and codes of 32 or more give positive
-            // ones. For example, 4 gives -62.5 and 40 gives (40-32)*15.625 = 125.
-            if(BLEED<32)
-                device_states[26] = String.Format("{0}",BLEED*-15.625);
-            else
-                device_states[26] = String.Format("{0}",((BLEED-32)*15.625));
+            // The CSCALE value shown in the list, index times 250.
+            device_states[25] = String.Format("{0}", CSCALE * 250);
+
+            // The bleed index in steps of 31.25, with a minus sign when the polarity box shows "-".
+            device_states[26] = String.Format(mainform.checkBox_bleed_polarity.Checked ? "{0}" : "-{0}", mainform.combobox_bleed.SelectedIndex * 31.25);
             switch (ABLDLY)
             {
                 case 0: device_states[27] = "0";
@@ -172,20 +155,8 @@ namespace CyreFen
                     break;
             }
                 
-            // Any code above 3 is written as "vco-pwrdwn".
-            switch (VCO_SEL)
-            {
-                case 0: device_states[30] = "5-5.8";
-                    break;
-                case 1: device_states[30] = "4.2-5.2";
-                    break;
-                case 2: device_states[30] = "2.8-4.2";
-                    break;
-                case 3: device_states[30] = "ext vco/lo";
-                    break;
-                default: device_states[30] = "vco-pwrdwn";
-                    break;
-            }
+            // The VCO list's text for the code, as load_device_states matches it.
+            device_states[30] = String.Format("{0}", mainform.combobox_vco_sel.Items[VCO_SEL]);
 
             if (VCO_BAND_SRC == 0)
                 device_states[31] = "automatic";
