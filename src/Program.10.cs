@@ -743,7 +743,6 @@ namespace CyreFen
             { mainform.textBox_diag_45_1.Text += "0"; }
             else { mainform.textBox_diag_45_1.Text += "1"; }
 
-            AMP = 0;
             if ((AMP & 0x20) == 0)
             { mainform.textBox_diag_45_1.Text += "0"; }
             else { mainform.textBox_diag_45_1.Text += "1"; }

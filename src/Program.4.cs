@@ -418,11 +418,11 @@ namespace CyreFen
             {
                 string s_val = "0";
                 int w_data = 0;
-                MessageBox.Show("error location 15");
+                Console.WriteLine("error location 15");
 
                 // The address argument is read as hex digits and turned into a decimal string,
                 // because the address text box takes decimal. For example, "20" becomes 32 and
-                // "7f" becomes 127. Unlisted values fall to the default.
+                // "7f" becomes 127. An unlisted address ends the run without a write.
                 switch (args[0])
                 {
                     case "0":
@@ -560,11 +560,14 @@ namespace CyreFen
 
                     default:
                         // error
-                        s_val = "100";
-                        break;
+                        return;
                 }
                 
-                // convert from binary string back to int
+                // convert from binary string back to int; fewer than 16 digits end the run
+                if (args[1].Length < 16)
+                {
+                    return;
+                }
                 if (args[1].Substring(15, 1).CompareTo("1") == 0)
                 {
                     w_data += 1;
@@ -630,7 +633,7 @@ namespace CyreFen
                     w_data += 32768;
                 }
 
-                MessageBox.Show("error location 16");
+                Console.WriteLine("error location 16");
                 // Write_Click takes its address and data from these text boxes, so both boxes must
                 // be filled before it is called.
                 mainform.textbox_Address.Text = s_val;

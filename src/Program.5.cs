@@ -485,7 +485,7 @@ namespace CyreFen
             BANDCAL_SelectedValueChanged(null, null);
             VCO_BAND_SRC_SelectedValueChanged(null, null);
 
-            VTUNE_DAC_Slope = int.Parse(mainform.textBox_vtune_DAC_slope.Text);
+            VTUNE_DAC_Offset = int.Parse(mainform.textBox_vtune_DAC_offset.Text);
             Reg49 = 512 * VTUNE_DAC_Slope + VTUNE_DAC_Offset;
             VTUNE_DAC_Slope = int.Parse(mainform.textBox_vtune_DAC_slope.Text);
             Reg49 = 512 * VTUNE_DAC_Slope + VTUNE_DAC_Offset;
@@ -636,16 +636,16 @@ namespace CyreFen
             if (e.KeyCode.ToString() == "Return")
             {
                 lo_out_freq = double.Parse(synthform.textBox_lo_out_freq.Text);
-                // The LO_DIV_A cases go up in steps of 8, and each step doubles the VCO/LO ratio
-                // (0 → ×1 up to 40 → ×32). Any other value leaves vco_freq unchanged from before.
+                // Each LO_DIV_A code doubles the VCO/LO ratio (0 → ×1 up to 5 → ×32). Any other
+                // value leaves vco_freq unchanged from before.
                 switch (LO_DIV_A)
                 {
                     case 0: vco_freq = lo_out_freq; break;
-                    case 8: vco_freq = lo_out_freq * 2; break;
-                    case 16: vco_freq = lo_out_freq * 4; break;
-                    case 24: vco_freq = lo_out_freq * 8; break;
-                    case 32: vco_freq = lo_out_freq * 16; break;
-                    case 40: vco_freq = lo_out_freq * 32; break;
+                    case 1: vco_freq = lo_out_freq * 2; break;
+                    case 2: vco_freq = lo_out_freq * 4; break;
+                    case 3: vco_freq = lo_out_freq * 8; break;
+                    case 4: vco_freq = lo_out_freq * 16; break;
+                    case 5: vco_freq = lo_out_freq * 32; break;
                 }
                 if (auto_vco == true)
                 {

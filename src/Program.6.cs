@@ -364,13 +364,12 @@ namespace CyreFen
         {
             if (e.KeyCode.ToString() == "Return")
             {
-                // int.Parse throws on text that is empty or not a number. A band outside 0-127 is
-                // still stored in BAND but is not written, and a later register 69 write will pick
-                // it up.
-                BAND = int.Parse(mainform.textBox_band.Text);
-                AMP = 0;
-                if (BAND >= 0 && BAND <= 127)
+                // Text that is not a number from 0 to 127 leaves BAND as it was and writes nothing.
+                int band;
+                if (int.TryParse(mainform.textBox_band.Text, out band) && band >= 0 && band <= 127)
                 {
+                    BAND = band;
+                    AMP = 0;
                     Reg45 = VCO_BAND_SRC * 128 + V_TUNE_SOURCE * 256 + BAND;
                     mainform.textbox_Address.Text = "69";
                     mainform.textbox_write_Data.Text = String.Format("{0}", Reg45);
@@ -761,7 +760,7 @@ namespace CyreFen
         /// <summary>
         /// Reads one chip register in two control transfers: a write request with Value 5, then a
         /// read request whose Value is the address typed in the address box. Nothing happens unless
-        /// the USB device is connected, and both transfer results are stored without being checked.
+        /// the USB device is connected, and a failed read shows "read failed" in place of the bytes.
         /// </summary>
         static void Read_DUT_reg_Click(object sender, EventArgs e)
         {
@@ -785,7 +784,10 @@ namespace CyreFen
 
                 // Shows only the first two bytes the read transfer put into buf, in hex, high byte
                 // first as received.
-                mainform.textBox_read_data.Text = string.Format("0x{0:x} 0x{1:x}",buf[0], buf[1]);//output the SPI read bytes to the data read
+                if (xferdatasuccess)
+                    mainform.textBox_read_data.Text = string.Format("0x{0:x} 0x{1:x}",buf[0], buf[1]);//output the SPI read bytes to the data read
+                else
+                    mainform.textBox_read_data.Text = "read failed";
             }
         }
     }

@@ -11,9 +11,8 @@ namespace CyreFen
         /// <summary>
         /// Reads every register in a fixed order, caches each 16-bit value in both RegXX_read and
         /// RegXX, and then, unless fill_GUI is false, decodes the fields into the main and synth
-        /// forms. Nothing happens when usb_connected is false. The result of each transfer in
-        /// xferdatasuccess is overwritten by the next read and is never checked, so a failed read
-        /// still decodes whatever is left in buf.
+        /// forms. Nothing happens when usb_connected is false. A failed read ends the sequence
+        /// there, so nothing left over in buf is shown, cached or decoded.
         /// </summary>
         private static void Read_DUT_Click(object sender, EventArgs e)
         {
@@ -41,6 +40,7 @@ namespace CyreFen
                 // Value carries the register address for the read, here register 0x01.
                 myDevice.ControlEndPt.Value = (UInt16)(1);
                 xferdatasuccess = myDevice.ControlEndPt.XferData(ref buf, ref buf_len);
+                if (!xferdatasuccess) { fill_GUI = true; return; }
                 // The reply is big-endian: buf[0] is the high byte and buf[1] the low byte. For
                 // example, bytes 0x12 and 0x34 show as "0x1234" and are stored as 4660.
                 mainform.textBox_read_0x01.Text = String.Format("0x{0:x2}{1:x2}", buf[0], buf[1]); //Gets the device responded data
@@ -60,6 +60,7 @@ namespace CyreFen
               
                 myDevice.ControlEndPt.Value = (UInt16)(2);
                 xferdatasuccess = myDevice.ControlEndPt.XferData(ref buf, ref buf_len);
+                if (!xferdatasuccess) { fill_GUI = true; return; }
                 mainform.textBox_read_0x02.Text = String.Format("0x{0:x2}{1:x2}", buf[0], buf[1]); //Gets the device responded data
                 mainform.textBox_0x2_dtg.Text = mainform.textBox_read_0x02.Text;
                 Reg02_read = 256 * buf[0] + buf[1];
@@ -75,6 +76,7 @@ namespace CyreFen
             
                 myDevice.ControlEndPt.Value = (UInt16)(3);
                 xferdatasuccess = myDevice.ControlEndPt.XferData(ref buf, ref buf_len);
+                if (!xferdatasuccess) { fill_GUI = true; return; }
                 mainform.textBox_read_0x03.Text = String.Format("0x{0:x2}{1:x2}", buf[0], buf[1]); //Gets the device responded data
                 mainform.textBox_0x3_dtg.Text = mainform.textBox_read_0x03.Text;
                 Reg03_read = 256 * buf[0] + buf[1];
@@ -90,6 +92,7 @@ namespace CyreFen
                 
                 myDevice.ControlEndPt.Value = (UInt16)(4);
                 xferdatasuccess = myDevice.ControlEndPt.XferData(ref buf, ref buf_len);
+                if (!xferdatasuccess) { fill_GUI = true; return; }
                 mainform.textBox_read_0x04.Text = String.Format("0x{0:x2}{1:x2}", buf[0], buf[1]); //Gets the device responded data
                 mainform.textBox_0x4_dtg.Text = mainform.textBox_read_0x04.Text;
                 Reg04_read = 256 * buf[0] + buf[1];
@@ -107,6 +110,7 @@ namespace CyreFen
                 // 0x20, and so on.
                 myDevice.ControlEndPt.Value = (UInt16)(16);
                 xferdatasuccess = myDevice.ControlEndPt.XferData(ref buf, ref buf_len);
+                if (!xferdatasuccess) { fill_GUI = true; return; }
                 mainform.textBox_read_0x10.Text = String.Format("0x{0:x2}{1:x2}", buf[0], buf[1]); //Gets the device responded data
                 mainform.textBox_0x10_dtg.Text = mainform.textBox_read_0x10.Text;
                 Reg10_read = 256 * buf[0] + buf[1];
@@ -122,6 +126,7 @@ namespace CyreFen
               
                 myDevice.ControlEndPt.Value = (UInt16)(32);
                 xferdatasuccess = myDevice.ControlEndPt.XferData(ref buf, ref buf_len);
+                if (!xferdatasuccess) { fill_GUI = true; return; }
                 mainform.textBox_read_0x20.Text = String.Format("0x{0:x2}{1:x2}", buf[0], buf[1]); //Gets the device responded data
                 mainform.textBox_0x20_dtg.Text = mainform.textBox_read_0x20.Text;
                 Reg20_read = 256 * buf[0] + buf[1];
@@ -137,6 +142,7 @@ namespace CyreFen
                
                 myDevice.ControlEndPt.Value = (UInt16)(33);
                 xferdatasuccess = myDevice.ControlEndPt.XferData(ref buf, ref buf_len);
+                if (!xferdatasuccess) { fill_GUI = true; return; }
                 mainform.textBox_read_0x21.Text = String.Format("0x{0:x2}{1:x2}", buf[0], buf[1]); //Gets the device responded data
                 mainform.textBox_0x21_dtg.Text = mainform.textBox_read_0x21.Text;
                 Reg21_read = 256 * buf[0] + buf[1];
@@ -152,6 +158,7 @@ namespace CyreFen
               
                 myDevice.ControlEndPt.Value = (UInt16)(34);
                 xferdatasuccess = myDevice.ControlEndPt.XferData(ref buf, ref buf_len);
+                if (!xferdatasuccess) { fill_GUI = true; return; }
                 mainform.textBox_read_0x22.Text = String.Format("0x{0:x2}{1:x2}", buf[0], buf[1]); //Gets the device responded data
                 mainform.textBox_0x22_dtg.Text = mainform.textBox_read_0x22.Text;
                 Reg22_read = 256 * buf[0] + buf[1];
@@ -167,6 +174,7 @@ namespace CyreFen
               
                 myDevice.ControlEndPt.Value = (UInt16)(35);
                 xferdatasuccess = myDevice.ControlEndPt.XferData(ref buf, ref buf_len);
+                if (!xferdatasuccess) { fill_GUI = true; return; }
                 mainform.textBox_read_0x23.Text = String.Format("0x{0:x2}{1:x2}", buf[0], buf[1]); //Gets the device responded data
                 mainform.textBox_0x23_dtg.Text = mainform.textBox_read_0x23.Text;
                 Reg23_read = 256 * buf[0] + buf[1];
@@ -183,6 +191,7 @@ namespace CyreFen
           
                 myDevice.ControlEndPt.Value = (UInt16)(48);
                 xferdatasuccess = myDevice.ControlEndPt.XferData(ref buf, ref buf_len);
+                if (!xferdatasuccess) { fill_GUI = true; return; }
                 mainform.textBox_read_0x30.Text = String.Format("0x{0:x2}{1:x2}", buf[0], buf[1]); //Gets the device responded data
                 mainform.textBox_0x30_dtg.Text = mainform.textBox_read_0x30.Text;
                 Reg30_read = 256 * buf[0] + buf[1];
@@ -198,6 +207,7 @@ namespace CyreFen
 
                 myDevice.ControlEndPt.Value = (UInt16)(49);
                 xferdatasuccess = myDevice.ControlEndPt.XferData(ref buf, ref buf_len);
+                if (!xferdatasuccess) { fill_GUI = true; return; }
                 mainform.textBox_read_0x31.Text = String.Format("0x{0:x2}{1:x2}", buf[0], buf[1]); //Gets the device responded data
                 mainform.textBox_0x31_dtg.Text = mainform.textBox_read_0x31.Text;
                 Reg31_read = 256 * buf[0] + buf[1];
@@ -213,6 +223,7 @@ namespace CyreFen
 
                 myDevice.ControlEndPt.Value = (UInt16)(64);
                 xferdatasuccess = myDevice.ControlEndPt.XferData(ref buf, ref buf_len);
+                if (!xferdatasuccess) { fill_GUI = true; return; }
                 mainform.textBox_read_0x40.Text = String.Format("0x{0:x2}{1:x2}", buf[0], buf[1]); //Gets the device responded data
                 mainform.textBox_0x40_dtg.Text = mainform.textBox_read_0x40.Text;
                 Reg40_read = 256 * buf[0] + buf[1];
@@ -228,6 +239,7 @@ namespace CyreFen
 
                 myDevice.ControlEndPt.Value = (UInt16)(66);
                 xferdatasuccess = myDevice.ControlEndPt.XferData(ref buf, ref buf_len);
+                if (!xferdatasuccess) { fill_GUI = true; return; }
                 mainform.textBox_read_0x42.Text = String.Format("0x{0:x2}{1:x2}", buf[0], buf[1]); //Gets the device responded data
                 mainform.textBox_0x42_dtg.Text = mainform.textBox_read_0x42.Text;
                 Reg42_read = 256 * buf[0] + buf[1];
@@ -243,6 +255,7 @@ namespace CyreFen
 
                 myDevice.ControlEndPt.Value = (UInt16)(67);
                 xferdatasuccess = myDevice.ControlEndPt.XferData(ref buf, ref buf_len);
+                if (!xferdatasuccess) { fill_GUI = true; return; }
                 mainform.textBox_read_0x43.Text = String.Format("0x{0:x2}{1:x2}", buf[0], buf[1]); //Gets the device responded data
                 mainform.textBox_0x43_dtg.Text = mainform.textBox_read_0x43.Text;
                 Reg43_read = 256 * buf[0] + buf[1];
@@ -258,6 +271,7 @@ namespace CyreFen
 
                 myDevice.ControlEndPt.Value = (UInt16)(68);
                 xferdatasuccess = myDevice.ControlEndPt.XferData(ref buf, ref buf_len);
+                if (!xferdatasuccess) { fill_GUI = true; return; }
                 mainform.textBox_read_0x44.Text = String.Format("0x{0:x2}{1:x2}", buf[0], buf[1]); //Gets the device responded data
                 mainform.textBox_0x44_dtg.Text = mainform.textBox_read_0x44.Text;
                 Reg44_read = 256 * buf[0] + buf[1];
@@ -273,6 +287,7 @@ namespace CyreFen
 
                 myDevice.ControlEndPt.Value = (UInt16)(69);
                 xferdatasuccess = myDevice.ControlEndPt.XferData(ref buf, ref buf_len);
+                if (!xferdatasuccess) { fill_GUI = true; return; }
                 mainform.textBox_read_0x45.Text = String.Format("0x{0:x2}{1:x2}", buf[0], buf[1]); //Gets the device responded data
                 mainform.textBox_0x45_dtg.Text = mainform.textBox_read_0x45.Text;
                 Reg45_read = 256 * buf[0] + buf[1];
@@ -289,6 +304,7 @@ namespace CyreFen
 
                 myDevice.ControlEndPt.Value = (UInt16)(70);
                 xferdatasuccess = myDevice.ControlEndPt.XferData(ref buf, ref buf_len);
+                if (!xferdatasuccess) { fill_GUI = true; return; }
                 mainform.textBox_read_0x46.Text = String.Format("0x{0:x2}{1:x2}", buf[0], buf[1]); //Gets the device responded data
                 // Register 0x46 is shown only and is not kept in a variable, so no decoding below
                 // uses it.
@@ -306,6 +322,7 @@ namespace CyreFen
                
                 myDevice.ControlEndPt.Value = (UInt16)(73);
                 xferdatasuccess = myDevice.ControlEndPt.XferData(ref buf, ref buf_len);
+                if (!xferdatasuccess) { fill_GUI = true; return; }
                 mainform.textBox_read_0x49.Text = String.Format("0x{0:x2}{1:x2}", buf[0], buf[1]); //Gets the device responded data
                 mainform.textBox_0x49_dtg.Text = mainform.textBox_read_0x49.Text;
                 Reg49_read = 256 * buf[0] + buf[1];
@@ -321,6 +338,7 @@ namespace CyreFen
                
                 myDevice.ControlEndPt.Value = (UInt16)(80);
                 xferdatasuccess = myDevice.ControlEndPt.XferData(ref buf, ref buf_len);
+                if (!xferdatasuccess) { fill_GUI = true; return; }
                 // Registers 0x50 and 0x51 have no diagnostic text box; they are only shown and
                 // stored.
                 mainform.textBox_read_0x50.Text = String.Format("0x{0:x2}{1:x2}", buf[0], buf[1]); //Gets the device responded data
@@ -338,6 +356,7 @@ namespace CyreFen
                
                 myDevice.ControlEndPt.Value = (UInt16)(81);
                 xferdatasuccess = myDevice.ControlEndPt.XferData(ref buf, ref buf_len);
+                if (!xferdatasuccess) { fill_GUI = true; return; }
                 mainform.textBox_read_0x51.Text = String.Format("0x{0:x2}{1:x2}", buf[0], buf[1]); //Gets the device responded data
                 Reg51_read = 256 * buf[0] + buf[1];
                 Reg51 = Reg51_read;
@@ -353,6 +372,7 @@ namespace CyreFen
                
                 myDevice.ControlEndPt.Value = (UInt16)(96);
                 xferdatasuccess = myDevice.ControlEndPt.XferData(ref buf, ref buf_len);
+                if (!xferdatasuccess) { fill_GUI = true; return; }
                 mainform.textBox_read_0x60.Text = String.Format("0x{0:x2}{1:x2}", buf[0], buf[1]); //Gets the device responded data
                 mainform.textBox_0x60_dtg.Text = mainform.textBox_read_0x60.Text;
                 Reg60_read = 256 * buf[0] + buf[1];
@@ -368,6 +388,7 @@ namespace CyreFen
                
                 myDevice.ControlEndPt.Value = (UInt16)(124);
                 xferdatasuccess = myDevice.ControlEndPt.XferData(ref buf, ref buf_len);
+                if (!xferdatasuccess) { fill_GUI = true; return; }
                 mainform.textBox_read_0x7c.Text = String.Format("0x{0:x2}{1:x2}", buf[0], buf[1]); //Gets the device responded data
                 mainform.textBox_0x7c_dtg.Text = mainform.textBox_read_0x7c.Text;
                 Reg7c_read = 256 * buf[0] + buf[1];
@@ -383,6 +404,7 @@ namespace CyreFen
                
                 myDevice.ControlEndPt.Value = (UInt16)(125);
                 xferdatasuccess = myDevice.ControlEndPt.XferData(ref buf, ref buf_len);
+                if (!xferdatasuccess) { fill_GUI = true; return; }
                 mainform.textBox_read_0x7d.Text = String.Format("0x{0:x2}{1:x2}", buf[0], buf[1]); //Gets the device responded data
                 mainform.textBox_0x7d_dtg.Text = mainform.textBox_read_0x7d.Text;
                 Reg7d_read = 256 * buf[0] + buf[1];
@@ -401,6 +423,7 @@ namespace CyreFen
                 mainform.textbox_Address.Text = "126";
                 myDevice.ControlEndPt.Value = UInt16.Parse(mainform.textbox_Address.Text);
                 xferdatasuccess = myDevice.ControlEndPt.XferData(ref buf, ref buf_len);
+                if (!xferdatasuccess) { fill_GUI = true; return; }
 
                 // Splits the identity word into fields. In buf[1], the low nibble is FE_VER and
                 // the high nibble is BE_VER. In buf[0], bits 0-3 are VARIANT, bits 4-5 are
@@ -441,6 +464,7 @@ namespace CyreFen
                  mainform.textbox_Address.Text = "127";
                 myDevice.ControlEndPt.Value = UInt16.Parse (mainform.textbox_Address.Text);
                 xferdatasuccess = myDevice.ControlEndPt.XferData(ref buf, ref buf_len);
+                if (!xferdatasuccess) { fill_GUI = true; return; }
 
                 if (mainform.textbox_Address.Text == "127")
                  {
@@ -449,9 +473,8 @@ namespace CyreFen
                      // PART_ID is a 12-bit value made from the low nibble of buf[0] and all of
                      // buf[1]. For example, 0x0A and 0xBC give 0xABC, which is 2748.
                      PART_ID = 256 * (buf[0] & 0x0f) + (buf[1] & 0xff);
-                     // SIF_VER is masked but not shifted, so it shows as a multiple of 16. For
-                     // example, a high nibble of 3 shows as 48.
-                     SIF_VER = (buf[0] & 0xf0);
+                     // SIF_VER is the high nibble of buf[0]. For example, 0x3A gives 3.
+                     SIF_VER = ((buf[0] & 0xf0) >> 4);
 
                      mainform.textBox_PART_ID.Text = String.Format("{0}", PART_ID);
                      mainform.textBox_SIF_VER.Text = String.Format("{0}", SIF_VER);
@@ -625,13 +648,13 @@ namespace CyreFen
                     if((Reg21_read & 0xFFF) == 0)
                     {mainform.textBox_ref_div_1.Text = "0.5";}
                     /********************REG22**************/
-                    if ((Reg22_read & 0x6) > 0x4)
+                    // A VCO code beyond the list's entries selects index 4.
+                    if ((Reg22_read & 0x7) >= mainform.combobox_vco_sel.Items.Count)
                         mainform.combobox_vco_sel.SelectedIndex = 4;
                     else
                         mainform.combobox_vco_sel.SelectedIndex = Reg22_read & 0x7;
-                    // Bits 3-5 above 0x18 are clamped to index 4, so values 4 through 7 all select
-                    // the last entry.
-                    if ((Reg22_read & 0x38) > 0x18)
+                    // A divider code in bits 3-5 beyond the list's entries selects index 4.
+                    if (((Reg22_read & 0x38) >> 3) >= mainform.combobox_lo_div_a.Items.Count)
                         mainform.combobox_lo_div_a.SelectedIndex = 4;
                     else
                         mainform.combobox_lo_div_a.SelectedIndex = (Reg22_read & 0x38) >> 3;
