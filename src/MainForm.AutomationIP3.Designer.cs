@@ -374,7 +374,7 @@ namespace CyreFen
             this.Margin = new System.Windows.Forms.Padding(4);
             this.Name = "MainForm";
             this.Text = "Acme ELLANO, Octave VCO Customer Evaluation Software rev 2.1.0";
-            this.Load += new System.EventHandler(this.Form1_Load);
+            this.Load += new System.EventHandler(this.MainForm_Load);
             this.groupBox_charge_pump.ResumeLayout(false);
             this.groupBox_charge_pump.PerformLayout();
             this.groupBox2.ResumeLayout(false);

@@ -445,9 +445,9 @@ namespace CyreFen
             // 
             // groupBox4
             // 
-            this.groupBox4.Controls.Add(this.label_GSMVCLLDO_R4);
+            this.groupBox4.Controls.Add(this.label_VCO_LDO_R4);
             this.groupBox4.Controls.Add(this.comboBox_VCO_LDO_R4);
-            this.groupBox4.Controls.Add(this.label_GSMVCLLDO_R2);
+            this.groupBox4.Controls.Add(this.label_VCO_LDO_R2);
             this.groupBox4.Controls.Add(this.comboBox_VCO_LDO_R2);
             this.groupBox4.Controls.Add(this.button_dut_to_gui);
             this.groupBox4.Controls.Add(this.textBox_textfile);
@@ -483,15 +483,15 @@ namespace CyreFen
             this.groupBox4.TabIndex = 74;
             this.groupBox4.TabStop = false;
             // 
-            // label_GSMVCLLDO_R4
+            // label_VCO_LDO_R4
             // 
-            this.label_GSMVCLLDO_R4.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label_GSMVCLLDO_R4.Location = new System.Drawing.Point(560, 116);
-            this.label_GSMVCLLDO_R4.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.label_GSMVCLLDO_R4.Name = "label_GSMVCLLDO_R4";
-            this.label_GSMVCLLDO_R4.Size = new System.Drawing.Size(109, 15);
-            this.label_GSMVCLLDO_R4.TabIndex = 102;
-            this.label_GSMVCLLDO_R4.Text = "VCO_LDO_R4";
+            this.label_VCO_LDO_R4.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label_VCO_LDO_R4.Location = new System.Drawing.Point(560, 116);
+            this.label_VCO_LDO_R4.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.label_VCO_LDO_R4.Name = "label_VCO_LDO_R4";
+            this.label_VCO_LDO_R4.Size = new System.Drawing.Size(109, 15);
+            this.label_VCO_LDO_R4.TabIndex = 102;
+            this.label_VCO_LDO_R4.Text = "VCO_LDO_R4";
             // 
             // comboBox_VCO_LDO_R4
             // 
@@ -519,17 +519,17 @@ namespace CyreFen
             this.comboBox_VCO_LDO_R4.Name = "comboBox_VCO_LDO_R4";
             this.comboBox_VCO_LDO_R4.Size = new System.Drawing.Size(107, 21);
             this.comboBox_VCO_LDO_R4.TabIndex = 101;
-            this.comboBox_VCO_LDO_R4.SelectedIndexChanged += new System.EventHandler(this.comboBox_GSMVCLLDO_R4_SelectedIndexChanged);
+            this.comboBox_VCO_LDO_R4.SelectedIndexChanged += new System.EventHandler(this.comboBox_VCO_LDO_R4_SelectedIndexChanged);
             // 
-            // label_GSMVCLLDO_R2
+            // label_VCO_LDO_R2
             // 
-            this.label_GSMVCLLDO_R2.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label_GSMVCLLDO_R2.Location = new System.Drawing.Point(561, 54);
-            this.label_GSMVCLLDO_R2.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.label_GSMVCLLDO_R2.Name = "label_GSMVCLLDO_R2";
-            this.label_GSMVCLLDO_R2.Size = new System.Drawing.Size(109, 15);
-            this.label_GSMVCLLDO_R2.TabIndex = 100;
-            this.label_GSMVCLLDO_R2.Text = "VCO_LDO_R2";
+            this.label_VCO_LDO_R2.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label_VCO_LDO_R2.Location = new System.Drawing.Point(561, 54);
+            this.label_VCO_LDO_R2.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.label_VCO_LDO_R2.Name = "label_VCO_LDO_R2";
+            this.label_VCO_LDO_R2.Size = new System.Drawing.Size(109, 15);
+            this.label_VCO_LDO_R2.TabIndex = 100;
+            this.label_VCO_LDO_R2.Text = "VCO_LDO_R2";
             // 
             // comboBox_VCO_LDO_R2
             // 
@@ -670,7 +670,7 @@ namespace CyreFen
             this.checkbox_LO_LDO_EN.TabIndex = 68;
             this.checkbox_LO_LDO_EN.Text = "LO_LDO_EN";
             this.checkbox_LO_LDO_EN.UseVisualStyleBackColor = true;
-            this.checkbox_LO_LDO_EN.CheckedChanged += new System.EventHandler(this.checkBox16_CheckedChanged);
+            this.checkbox_LO_LDO_EN.CheckedChanged += new System.EventHandler(this.checkbox_LO_LDO_EN_CheckedChanged);
             // 
             // Disable_All
             // 
@@ -693,7 +693,7 @@ namespace CyreFen
             this.checkbox_RFDSA_EN.TabIndex = 12;
             this.checkbox_RFDSA_EN.Text = "RFDSA_EN";
             this.checkbox_RFDSA_EN.UseVisualStyleBackColor = true;
-            this.checkbox_RFDSA_EN.CheckedChanged += new System.EventHandler(this.checkBox1_CheckedChanged);
+            this.checkbox_RFDSA_EN.CheckedChanged += new System.EventHandler(this.checkbox_RFDSA_EN_CheckedChanged);
             // 
             // WriteDisplayAdd
             // 
@@ -1172,8 +1172,8 @@ namespace CyreFen
             this.tabPage3.Controls.Add(this.textBox_diag_46_2);
             this.tabPage3.Controls.Add(this.textBox_diag_46_3);
             this.tabPage3.Controls.Add(this.label_diag_7d);
-            this.tabPage3.Controls.Add(this.button2);
-            this.tabPage3.Controls.Add(this.button1);
+            this.tabPage3.Controls.Add(this.button_read_back);
+            this.tabPage3.Controls.Add(this.button_diag_init);
             this.tabPage3.Controls.Add(this.label44);
             this.tabPage3.Controls.Add(this.label45);
             this.tabPage3.Controls.Add(this.label43);

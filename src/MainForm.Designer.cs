@@ -84,9 +84,9 @@ namespace CyreFen
             this.combobox_bal_cin_2 = new System.Windows.Forms.ComboBox();
             this.label_bal_cin_2 = new System.Windows.Forms.Label();
             this.groupBox4 = new System.Windows.Forms.GroupBox();
-            this.label_GSMVCLLDO_R4 = new System.Windows.Forms.Label();
+            this.label_VCO_LDO_R4 = new System.Windows.Forms.Label();
             this.comboBox_VCO_LDO_R4 = new System.Windows.Forms.ComboBox();
-            this.label_GSMVCLLDO_R2 = new System.Windows.Forms.Label();
+            this.label_VCO_LDO_R2 = new System.Windows.Forms.Label();
             this.comboBox_VCO_LDO_R2 = new System.Windows.Forms.ComboBox();
             this.button_dut_to_gui = new System.Windows.Forms.Button();
             this.textBox_textfile = new System.Windows.Forms.TextBox();
@@ -299,8 +299,8 @@ namespace CyreFen
             this.textBox_diag_46_2 = new System.Windows.Forms.TextBox();
             this.textBox_diag_46_3 = new System.Windows.Forms.TextBox();
             this.label_diag_7d = new System.Windows.Forms.Label();
-            this.button2 = new System.Windows.Forms.Button();
-            this.button1 = new System.Windows.Forms.Button();
+            this.button_read_back = new System.Windows.Forms.Button();
+            this.button_diag_init = new System.Windows.Forms.Button();
             this.label44 = new System.Windows.Forms.Label();
             this.label45 = new System.Windows.Forms.Label();
             this.label43 = new System.Windows.Forms.Label();
@@ -1154,7 +1154,7 @@ namespace CyreFen
             this.combobox_dith_val.Name = "combobox_dith_val";
             this.combobox_dith_val.Size = new System.Drawing.Size(79, 20);
             this.combobox_dith_val.TabIndex = 49;
-            this.combobox_dith_val.SelectedIndexChanged += new System.EventHandler(this.comboBox3_SelectedIndexChanged);
+            this.combobox_dith_val.SelectedIndexChanged += new System.EventHandler(this.combobox_dith_val_SelectedIndexChanged);
             this.label26.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label26.Location = new System.Drawing.Point(525, 98);
             this.label26.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
@@ -1483,7 +1483,7 @@ namespace CyreFen
             this.combobox_IF_ID_BYP.Name = "combobox_IF_ID_BYP";
             this.combobox_IF_ID_BYP.Size = new System.Drawing.Size(73, 21);
             this.combobox_IF_ID_BYP.TabIndex = 59;
-            this.combobox_IF_ID_BYP.SelectedIndexChanged += new System.EventHandler(this.comboBox11_SelectedIndexChanged);
+            this.combobox_IF_ID_BYP.SelectedIndexChanged += new System.EventHandler(this.combobox_IF_ID_BYP_SelectedIndexChanged);
             this.label34.Location = new System.Drawing.Point(4, 82);
             this.label34.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
             this.label34.Name = "label34";
@@ -1536,7 +1536,7 @@ namespace CyreFen
             this.combobox_IF_ID_FUSE.Name = "combobox_IF_ID_FUSE";
             this.combobox_IF_ID_FUSE.Size = new System.Drawing.Size(73, 21);
             this.combobox_IF_ID_FUSE.TabIndex = 67;
-            this.combobox_IF_ID_FUSE.SelectedIndexChanged += new System.EventHandler(this.comboBox13_SelectedIndexChanged);
+            this.combobox_IF_ID_FUSE.SelectedIndexChanged += new System.EventHandler(this.combobox_IF_ID_FUSE_SelectedIndexChanged);
             this.label36.Location = new System.Drawing.Point(208, 81);
             this.label36.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
             this.label36.Name = "label36";
@@ -2177,7 +2177,7 @@ namespace CyreFen
             this.tabPage1.TabIndex = 1;
             this.tabPage1.Text = "ELLANO/ADRF6614/ADRF6620";
             this.tabPage1.UseVisualStyleBackColor = true;
-            this.tabPage1.Click += new System.EventHandler(this.tabPage2_Click);
+            this.tabPage1.Click += new System.EventHandler(this.tabPage1_Click);
             this.button_IFA_form.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.button_IFA_form.ForeColor = System.Drawing.Color.OrangeRed;
             this.button_IFA_form.Location = new System.Drawing.Point(465, 103);
@@ -2307,9 +2307,9 @@ namespace CyreFen
         public System.Windows.Forms.ComboBox combobox_bal_cin_2;
         public System.Windows.Forms.Label label_bal_cin_2;
         public System.Windows.Forms.GroupBox groupBox4;
-        public System.Windows.Forms.Label label_GSMVCLLDO_R4;
+        public System.Windows.Forms.Label label_VCO_LDO_R4;
         public System.Windows.Forms.ComboBox comboBox_VCO_LDO_R4;
-        public System.Windows.Forms.Label label_GSMVCLLDO_R2;
+        public System.Windows.Forms.Label label_VCO_LDO_R2;
         public System.Windows.Forms.ComboBox comboBox_VCO_LDO_R2;
         public System.Windows.Forms.Button button_dut_to_gui;
         public System.Windows.Forms.TextBox textBox_textfile;
@@ -2522,8 +2522,8 @@ namespace CyreFen
         public System.Windows.Forms.TextBox textBox_diag_46_2;
         public System.Windows.Forms.TextBox textBox_diag_46_3;
         public System.Windows.Forms.Label label_diag_7d;
-        public System.Windows.Forms.Button button2;
-        public System.Windows.Forms.Button button1;
+        public System.Windows.Forms.Button button_read_back;
+        public System.Windows.Forms.Button button_diag_init;
         public System.Windows.Forms.Label label44;
         public System.Windows.Forms.Label label45;
         public System.Windows.Forms.Label label43;

@@ -244,27 +244,27 @@ public partial class MainForm : System.Windows.Forms.Form
         this.label_diag_7d.TabIndex = 165;
         this.label_diag_7d.Text = "reg 0x7d";
         // 
-        // button2
+        // button_read_back
         // 
-        this.button2.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-        this.button2.Location = new System.Drawing.Point(927, 599);
-        this.button2.Margin = new System.Windows.Forms.Padding(4);
-        this.button2.Name = "button2";
-        this.button2.Size = new System.Drawing.Size(160, 28);
-        this.button2.TabIndex = 164;
-        this.button2.Text = "READ BACK";
-        this.button2.UseVisualStyleBackColor = true;
+        this.button_read_back.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+        this.button_read_back.Location = new System.Drawing.Point(927, 599);
+        this.button_read_back.Margin = new System.Windows.Forms.Padding(4);
+        this.button_read_back.Name = "button_read_back";
+        this.button_read_back.Size = new System.Drawing.Size(160, 28);
+        this.button_read_back.TabIndex = 164;
+        this.button_read_back.Text = "READ BACK";
+        this.button_read_back.UseVisualStyleBackColor = true;
         // 
-        // button1
+        // button_diag_init
         // 
-        this.button1.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-        this.button1.Location = new System.Drawing.Point(653, 599);
-        this.button1.Margin = new System.Windows.Forms.Padding(4);
-        this.button1.Name = "button1";
-        this.button1.Size = new System.Drawing.Size(160, 28);
-        this.button1.TabIndex = 163;
-        this.button1.Text = "INIT";
-        this.button1.UseVisualStyleBackColor = true;
+        this.button_diag_init.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+        this.button_diag_init.Location = new System.Drawing.Point(653, 599);
+        this.button_diag_init.Margin = new System.Windows.Forms.Padding(4);
+        this.button_diag_init.Name = "button_diag_init";
+        this.button_diag_init.Size = new System.Drawing.Size(160, 28);
+        this.button_diag_init.TabIndex = 163;
+        this.button_diag_init.Text = "INIT";
+        this.button_diag_init.UseVisualStyleBackColor = true;
         // 
         // label44
         // 
@@ -647,7 +647,7 @@ public partial class MainForm : System.Windows.Forms.Form
         this.textBox_0x2_hex.Name = "textBox_0x2_hex";
         this.textBox_0x2_hex.Size = new System.Drawing.Size(57, 20);
         this.textBox_0x2_hex.TabIndex = 116;
-        this.textBox_0x2_hex.TextChanged += new System.EventHandler(this.textBox10_TextChanged);
+        this.textBox_0x2_hex.TextChanged += new System.EventHandler(this.textBox_0x2_hex_TextChanged);
         // 
         // textBox_0x1_hex
         // 

@@ -13,7 +13,7 @@ namespace CyreFen
             InitializeComponent();
         }
 
-        private void Form1_Load(object sender, EventArgs e)
+        private void MainForm_Load(object sender, EventArgs e)
         {
 
         }
@@ -33,42 +33,42 @@ namespace CyreFen
 
         }
 
-        private void tabPage2_Click(object sender, EventArgs e)
+        private void tabPage1_Click(object sender, EventArgs e)
         {
 
         }
 
-        private void textBox10_TextChanged(object sender, EventArgs e)
+        private void textBox_0x2_hex_TextChanged(object sender, EventArgs e)
         {
 
         }
 
-        private void checkBox1_CheckedChanged(object sender, EventArgs e)
+        private void checkbox_RFDSA_EN_CheckedChanged(object sender, EventArgs e)
         {
 
         }
 
-        private void checkBox16_CheckedChanged(object sender, EventArgs e)
+        private void checkbox_LO_LDO_EN_CheckedChanged(object sender, EventArgs e)
         {
 
         }
 
-        private void comboBox3_SelectedIndexChanged(object sender, EventArgs e)
+        private void combobox_dith_val_SelectedIndexChanged(object sender, EventArgs e)
         {
 
         }
 
-        private void comboBox11_SelectedIndexChanged(object sender, EventArgs e)
+        private void combobox_IF_ID_BYP_SelectedIndexChanged(object sender, EventArgs e)
         {
 
         }
 
-        private void comboBox13_SelectedIndexChanged(object sender, EventArgs e)
+        private void combobox_IF_ID_FUSE_SelectedIndexChanged(object sender, EventArgs e)
         {
 
         }
 
-        private void comboBox_GSMVCLLDO_R4_SelectedIndexChanged(object sender, EventArgs e)
+        private void comboBox_VCO_LDO_R4_SelectedIndexChanged(object sender, EventArgs e)
         {
 
         }

@@ -61,7 +61,7 @@ namespace CyreFen
             mainform.textBox_usb_connected.BackColor = System.Drawing.Color.Green; // if connected
             
             // if no cmd line args, must fetch .hex and reset device
-            if (arggs.Length == 0)
+            if (command_line_args.Length == 0)
             {
                 // detach from external processor on front
                 myDevice.Reset(1);
@@ -74,7 +74,7 @@ namespace CyreFen
             }
             
             // support for .cmd files
-            else if (arggs.Length == 1 && (arggs[0] == "load"))
+            else if (command_line_args.Length == 1 && (command_line_args[0] == "load"))
             {
                 // detach from external processor on front
                 myDevice.Reset(1);
@@ -84,7 +84,7 @@ namespace CyreFen
 
                 // reset peripherals (Reset method directs SetControlStatusFX2() to export SCB1)
                 myDevice.Reset(0);
-            } // end if on arggs argument
+            } // end if on command_line_args argument
 
             // updates the text box and colors on MasterTab 
             if (loaded == true)
@@ -331,7 +331,7 @@ namespace CyreFen
         {
             string[] files;
             string[] device_states = null;
-            string temp_file;
+            string load_filename;
             Boolean return_value = false;
 
             Console.WriteLine("the current directory is " + Directory.GetCurrentDirectory() + "\\device_save_states");
@@ -343,21 +343,21 @@ namespace CyreFen
             // file. The name is given without the .txt extension.
             if (mainform.textBox_textfile.Text.Length > 0)
             {
-                temp_file = mainform.textBox_textfile.Text;
+                load_filename = mainform.textBox_textfile.Text;
             }
             else
             {
-                temp_file = device + "_octave_base_state";
+                load_filename = device + "_octave_base_state";
             }
 
             for (int i = 0; i < files.Length; i++)
             {
                 Console.WriteLine(files[i]);
-                Console.WriteLine(Directory.GetCurrentDirectory() + "\\device_save_states\\" + temp_file + ".txt");
+                Console.WriteLine(Directory.GetCurrentDirectory() + "\\device_save_states\\" + load_filename + ".txt");
                 Console.WriteLine(" ");
                 // A file is matched by exact string comparison on the full path built from the
                 // current directory. A differently cased name or path will not match.
-                if (files[i] == Directory.GetCurrentDirectory() + "\\device_save_states\\" + temp_file + ".txt")
+                if (files[i] == Directory.GetCurrentDirectory() + "\\device_save_states\\" + load_filename + ".txt")
                 {
                     Console.WriteLine("the correct file is {0}", files[i]);
                     // The fields are read by fixed line position, from 1 to 51. Line 0 is never

@@ -629,7 +629,7 @@ namespace CyreFen
             Write_Click(null, null);
         }
 
-        static void PFD_Polarit_SelectedValueChanged(object sender, EventArgs e)
+        static void PFD_Polarity_SelectedValueChanged(object sender, EventArgs e)
         {
             PFD_Polarity = mainform.combobox_PFD_Polarity.SelectedIndex;
             Reg21 = REF_MUX_SEL * 8192 + PFD_Polarity * 4096 + REF_SEL;

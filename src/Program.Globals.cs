@@ -133,7 +133,7 @@ namespace CyreFen
         static int Reg7d;
         static int Reg7d_read;
         #endregion
-        static string[] arggs;
+        static string[] command_line_args;
         static bool script_enabled;
         #endregion
 

@@ -52,7 +52,7 @@ namespace CyreFen
             if (prescalar == 2)
                 mainform.groupBox_prescalar.Visible = true;
         }
-        private static void button2_Click(object sender, EventArgs e)
+        private static void button_read_back_Click(object sender, EventArgs e)
         {
             // Cleared before the read so the read-back path sees the flag in this state.
             fill_GUI = false;
@@ -510,7 +510,7 @@ namespace CyreFen
         private static void button_set_freq_Click(object sender, EventArgs e)
         {
             calc_synth();
-            double k = 10000000 * double.Parse(mainform.textBox_set_delay.Text);
+            double delay_loops = 10000000 * double.Parse(mainform.textBox_set_delay.Text);
             // Bit 15 (32768) carries DIV_MODE and the low bits carry INT. For example, INT 80 with
             // DIV_MODE 1 gives 32848.
             Reg02 = (int)(INT + 32768 * DIV_MODE);
@@ -523,26 +523,26 @@ namespace CyreFen
             mainform.textbox_Address.Text = "5";
             mainform.textbox_write_Data.Text = Convert.ToString(0);
             Write_Click(null, null);
-            // Busy-wait pause between register writes: k = 10,000,000 × the delay box value, so a
-            // value of 0.5 gives 5,000,000 empty loop passes. The pause runs on the UI thread, so
-            // the form does not respond until the whole sequence finishes.
-            for (double delay = 0; delay < k; delay++);
+            // Busy-wait pause between register writes: delay_loops = 10,000,000 × the delay box
+            // value, so a value of 0.5 gives 5,000,000 empty loop passes. The pause runs on the UI
+            // thread, so the form does not respond until the whole sequence finishes.
+            for (double delay = 0; delay < delay_loops; delay++);
             mainform.textbox_Address.Text = "2";
             mainform.textbox_write_Data.Text = Convert.ToString(Reg02);
             Write_Click(null, null);
-            for (double delay = 0; delay < k; delay++);
+            for (double delay = 0; delay < delay_loops; delay++);
             mainform.textbox_Address.Text = "5";
             mainform.textbox_write_Data.Text = Convert.ToString(0);
             Write_Click(null, null);
-            for (double delay = 0; delay < k; delay++);
+            for (double delay = 0; delay < delay_loops; delay++);
             mainform.textbox_Address.Text = "3";
             mainform.textbox_write_Data.Text = Convert.ToString(Reg03);
             Write_Click(null, null);
-            for (double delay = 0; delay < k; delay++);
+            for (double delay = 0; delay < delay_loops; delay++);
             mainform.textbox_Address.Text = "5";
             mainform.textbox_write_Data.Text = Convert.ToString(0);
             Write_Click(null, null);
-            for (double delay = 0; delay < k; delay++);
+            for (double delay = 0; delay < delay_loops; delay++);
             mainform.textbox_Address.Text = "4";
             mainform.textbox_write_Data.Text = Convert.ToString(Reg04);
             Write_Click(null, null);

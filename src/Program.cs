@@ -25,7 +25,7 @@ namespace CyreFen
         static void Main(string[] args)
         {
             // The arguments are kept so that handlers outside Main can read them.
-            arggs = args;
+            command_line_args = args;
 
             // Visual styles must be set before any form is created. Otherwise the constructors
             // below would use the old text rendering.
@@ -255,8 +255,8 @@ namespace CyreFen
             mainform.button_synthform.Click += new EventHandler(button_synthform_Click);
             mainform.button_IFA_form.Click += new EventHandler(button_IFA_form_Click);
             mainform.button_init.Click += new EventHandler(button_init_Click);
-            mainform.button1.Click += new EventHandler(button_init_Click);
-            mainform.button2.Click += new EventHandler(button2_Click);
+            mainform.button_diag_init.Click += new EventHandler(button_init_Click);
+            mainform.button_read_back.Click += new EventHandler(button_read_back_Click);
             mainform.button_read_txt.Click += new EventHandler(button_read_txt_Click);
             mainform.button_write_txt.Click += new EventHandler(button_write_txt_Click);
 
@@ -309,7 +309,7 @@ namespace CyreFen
             mainform.button_ref_div_2.Click += new EventHandler(button_ref_div_2_Click);
             mainform.button_ref_div_3.Click += new EventHandler(button_ref_div_3_Click);
             mainform.combobox_ref_mux_sel.SelectedValueChanged += new EventHandler(REF_MUX_SEL_SelectedValueChanged);
-            mainform.combobox_PFD_Polarity.SelectedValueChanged += new EventHandler(PFD_Polarit_SelectedValueChanged);
+            mainform.combobox_PFD_Polarity.SelectedValueChanged += new EventHandler(PFD_Polarity_SelectedValueChanged);
             mainform.combobox_ref_div_sel.SelectedValueChanged += new EventHandler(REF_SEL_SelectedValueChanged);
 
             mainform.combobox_vco_sel.SelectedValueChanged += new EventHandler(VCO_SEL_SelectedValueChanged);
