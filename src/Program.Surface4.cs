@@ -41,7 +41,7 @@ namespace CyreFen
             Program.canvas_1.Children.Clear();
 
 
-            // similar to 1st stage of button_previous_3_Click method,
+            // similar to 1st stage of button_next_Click method,
             // this initializes the depths of the 31 by 31 points by using the numbers from datapoint_2
             int i, j;
             for (i = 0; i < 31; i++)

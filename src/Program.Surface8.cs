@@ -29,7 +29,7 @@ namespace CyreFen
             zmax = 128;
 
             npd = 300;
-            // Integer division: 70000 / 128 gives 546, not 546.875, because xmax is an int here.
+            // 70000 / 128 gives 546.875, the projection scale used below.
             scalar = 70000 / xmax;
 
             {
@@ -98,9 +98,9 @@ namespace CyreFen
                         datapoint_t_8_m_p4[m, n] = myRotateTransform3D.Transform(datapoint_8_m_p4[m, n]);
 
                         // Perspective projection centred at canvas point (300, 300): screen x =
-                        // 300 + scalar * X / (Z + npd). With scalar = 546 and npd = 300, a point
-                        // at X = 100, Z = 0 lands at 300 + 546 * 100 / 300 = 482. The result is
-                        // unbounded when Z approaches -npd.
+                        // 300 + scalar * X / (Z + npd). With scalar = 546.875 and npd = 300, a
+                        // point at X = 100, Z = 0 lands at 300 + 546.875 * 100 / 300, about 482.3.
+                        // The result is unbounded when Z approaches -npd.
                         datapoint_f_8[m, n] = new Point3D(300 + scalar * datapoint_t_8[m, n].X / (datapoint_t_8[m, n].Z + npd), 300 - scalar * datapoint_t_8[m, n].Y / (datapoint_t_8[m, n].Z + npd), 0);
                         datapoint_f_8_m_p1[m, n] = new Point3D(300 + scalar * datapoint_t_8_m_p1[m, n].X / (datapoint_t_8_m_p1[m, n].Z + npd), 300 - scalar * datapoint_t_8_m_p1[m, n].Y / (datapoint_t_8_m_p1[m, n].Z + npd), 0);
                         datapoint_f_8_m_p2[m, n] = new Point3D(300 + scalar * datapoint_t_8_m_p2[m, n].X / (datapoint_t_8_m_p2[m, n].Z + npd), 300 - scalar * datapoint_t_8_m_p2[m, n].Y / (datapoint_t_8_m_p2[m, n].Z + npd), 0);
