@@ -113,10 +113,9 @@ namespace CyreFen
             pfd_freq = pll_ref_in * pll_ref_div;
 
             // use LO_DIV_A to determine the LO_divide
-            int lo_div_a = LO_DIV_A; // initialize to local scope; can't reference it in switch-block (may have been a problem before in simulator)
             // LO_DIV_A is a code from 0 to 5 and maps to a divide of 2^code. For example, code 3
             // divides by 8. Any other code leaves lo_divide at its previous value.
-            switch (lo_div_a)
+            switch (LO_DIV_A)
             {
                 case (0):
                     lo_divide = 1;

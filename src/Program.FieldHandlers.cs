@@ -733,7 +733,7 @@ namespace CyreFen
         static void RFDSA_SEL_SelectedValueChanged(object sender, EventArgs e)
         {
             RFDSA_SEL = mainform.combobox_rfdsa_sel.SelectedIndex;
-            Reg23 = Reg23 = IF_GAIN + RFDSA_SEL * 32 + RFSW_SEL * 512;
+            Reg23 = IF_GAIN + RFDSA_SEL * 32 + RFSW_SEL * 512;
             mainform.textbox_Address.Text = "35";
             mainform.textbox_write_Data.Text = string.Format("{0}", Reg23);
             Write_Click(null, null);
@@ -766,15 +766,15 @@ namespace CyreFen
         {
             if (usb_connected)
             {
-                myDevice.ControlEndPt.Direction = (byte)0;      //write for reset
+                myDevice.ControlEndPt.Direction = CyConst.DIR_TO_DEVICE;      //write for reset
 
-                myDevice.ControlEndPt.Value = (ushort)5;     //write for reset
+                myDevice.ControlEndPt.Value = 5;     //write for reset
 
-                myDevice.ControlEndPt.Index = (ushort)0;       //SPI write
+                myDevice.ControlEndPt.Index = 0;       //SPI write
 
                 xferdatasuccess = myDevice.ControlEndPt.XferData(ref buf, ref buf_len);
 
-                myDevice.ControlEndPt.Direction = (byte)0x80;      //read
+                myDevice.ControlEndPt.Direction = CyConst.DIR_FROM_DEVICE;      //read
 
                 // The address box is parsed as decimal, the same format the write handlers put in
                 // it, so "69" reads register 0x45.

@@ -18,52 +18,52 @@ namespace CyreFen
             // is bit 15, and each check after it moves one bit lower, down to LDO3p3_EN at bit 0.
             // The first check in each nibble assigns the text and the next three append to it, so
             // the assign/append order is what resets the box on every call.
-            if (true != mainform.checkbox_LO_LDO_EN.Checked)
+            if (!mainform.checkbox_LO_LDO_EN.Checked)
             { mainform.textBox_diag_01_3.Text = "0"; }
             else { mainform.textBox_diag_01_3.Text = "1"; }
-            if (true != mainform.checkbox_RFDSA_EN.Checked)
+            if (!mainform.checkbox_RFDSA_EN.Checked)
             { mainform.textBox_diag_01_3.Text += "0"; }
             else { mainform.textBox_diag_01_3.Text += "1"; }
-            if (true != mainform.checkbox_balun_en.Checked)
+            if (!mainform.checkbox_balun_en.Checked)
             { mainform.textBox_diag_01_3.Text += "0"; }
             else { mainform.textBox_diag_01_3.Text += "1"; }
-            if (true != mainform.checkbox_RFSW_EN.Checked)
+            if (!mainform.checkbox_RFSW_EN.Checked)
             { mainform.textBox_diag_01_3.Text += "0"; }
             else { mainform.textBox_diag_01_3.Text += "1"; }
-            if (true != mainform.checkbox_IF_AMP_EN.Checked)
+            if (!mainform.checkbox_IF_AMP_EN.Checked)
             { mainform.textBox_diag_01_2.Text = "0"; }
             else { mainform.textBox_diag_01_2.Text = "1"; }
-            if (true != mainform.checkbox_MIX_EN1.Checked)
+            if (!mainform.checkbox_MIX_EN1.Checked)
             { mainform.textBox_diag_01_2.Text += "0"; }
             else { mainform.textBox_diag_01_2.Text += "1"; }
-            if (true != mainform.checkbox_MIX_EN0.Checked)
+            if (!mainform.checkbox_MIX_EN0.Checked)
             { mainform.textBox_diag_01_2.Text += "0"; }
             else { mainform.textBox_diag_01_2.Text += "1"; }
-            if (true != mainform.checkbox_LO_PATH_EN.Checked)
+            if (!mainform.checkbox_LO_PATH_EN.Checked)
             { mainform.textBox_diag_01_2.Text += "0"; }
             else { mainform.textBox_diag_01_2.Text += "1"; }
-            if (true != mainform.checkbox_LO_DRV_EN.Checked)
+            if (!mainform.checkbox_LO_DRV_EN.Checked)
             { mainform.textBox_diag_01_1.Text = "0"; }
             else { mainform.textBox_diag_01_1.Text = "1"; }
-            if (true != mainform.checkbox_VCOMUX_EN.Checked)
+            if (!mainform.checkbox_VCOMUX_EN.Checked)
             { mainform.textBox_diag_01_1.Text += "0"; }
             else { mainform.textBox_diag_01_1.Text += "1"; }
-            if (true != mainform.checkbox_REF_BUF_EN.Checked)
+            if (!mainform.checkbox_REF_BUF_EN.Checked)
             { mainform.textBox_diag_01_1.Text += "0"; }
             else { mainform.textBox_diag_01_1.Text += "1"; }
-            if (true != mainform.checkbox_VCO_EN.Checked)
+            if (!mainform.checkbox_VCO_EN.Checked)
             { mainform.textBox_diag_01_1.Text += "0"; }
             else { mainform.textBox_diag_01_1.Text += "1"; }
-            if (true != mainform.checkbox_DIV_EN.Checked)
+            if (!mainform.checkbox_DIV_EN.Checked)
             { mainform.textBox_diag_01_0.Text = "0"; }
             else { mainform.textBox_diag_01_0.Text = "1"; }
-            if (true != mainform.checkbox_CP_EN.Checked)
+            if (!mainform.checkbox_CP_EN.Checked)
             { mainform.textBox_diag_01_0.Text += "0"; }
             else { mainform.textBox_diag_01_0.Text += "1"; }
-            if (true != mainform.checkbox_VCO_LDO_EN.Checked)
+            if (!mainform.checkbox_VCO_LDO_EN.Checked)
             { mainform.textBox_diag_01_0.Text += "0"; }
             else { mainform.textBox_diag_01_0.Text += "1"; }
-            if (true != mainform.checkbox_LDO3p3_EN.Checked)
+            if (!mainform.checkbox_LDO3p3_EN.Checked)
             { mainform.textBox_diag_01_0.Text += "0"; }
             else { mainform.textBox_diag_01_0.Text += "1"; }
 
@@ -244,7 +244,7 @@ namespace CyreFen
             if (IFA_Linearity_HiEffP_En)
             { mainform.textBox_diag_10_3.Text = "1"; }
             else { mainform.textBox_diag_10_3.Text = "0"; }
-            if (true != IFA_Main_HiEffP_En)
+            if (!IFA_Main_HiEffP_En)
             { mainform.textBox_diag_10_3.Text += "0"; }
             else { mainform.textBox_diag_10_3.Text += "1"; }
             if ((IFA_Linearity_Slope & 0x02) == 0)
@@ -277,7 +277,7 @@ namespace CyreFen
             if ((IFA_Linearity_Bias_Level & 0x01) == 0)
             { mainform.textBox_diag_10_1.Text += "0"; }
             else { mainform.textBox_diag_10_1.Text += "1"; }
-            if (true != IFA_Linearity_Bias_En)
+            if (!IFA_Linearity_Bias_En)
             { mainform.textBox_diag_10_1.Text += "0"; }
             else { mainform.textBox_diag_10_1.Text += "1"; }
             if ((IFA_Main_Bias_Level & 0x08) == 0)
@@ -293,7 +293,7 @@ namespace CyreFen
             if ((IFA_Main_Bias_Level & 0x01) == 0)
             { mainform.textBox_diag_10_0.Text += "0"; }
             else { mainform.textBox_diag_10_0.Text += "1"; }
-            if (true != IFA_Main_Bias_En)
+            if (!IFA_Main_Bias_En)
             { mainform.textBox_diag_10_0.Text += "0"; }
             else { mainform.textBox_diag_10_0.Text += "1"; }
 

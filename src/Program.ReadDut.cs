@@ -38,7 +38,7 @@ namespace CyreFen
                 myDevice.ControlEndPt.Direction = CyConst.DIR_FROM_DEVICE;
                 
                 // Value carries the register address for the read, here register 0x01.
-                myDevice.ControlEndPt.Value = (UInt16)(1);
+                myDevice.ControlEndPt.Value = 1;
                 xferdatasuccess = myDevice.ControlEndPt.XferData(ref buf, ref buf_len);
                 if (!xferdatasuccess) { fill_GUI = true; return; }
                 // The reply is big-endian: buf[0] is the high byte and buf[1] the low byte. For
@@ -58,7 +58,7 @@ namespace CyreFen
                 Write_Click(null, null);
                 myDevice.ControlEndPt.Direction = CyConst.DIR_FROM_DEVICE;
               
-                myDevice.ControlEndPt.Value = (UInt16)(2);
+                myDevice.ControlEndPt.Value = 2;
                 xferdatasuccess = myDevice.ControlEndPt.XferData(ref buf, ref buf_len);
                 if (!xferdatasuccess) { fill_GUI = true; return; }
                 mainform.textBox_read_0x02.Text = String.Format("0x{0:x2}{1:x2}", buf[0], buf[1]); //Gets the device responded data
@@ -74,7 +74,7 @@ namespace CyreFen
                 Write_Click(null, null);
                 myDevice.ControlEndPt.Direction = CyConst.DIR_FROM_DEVICE;
             
-                myDevice.ControlEndPt.Value = (UInt16)(3);
+                myDevice.ControlEndPt.Value = 3;
                 xferdatasuccess = myDevice.ControlEndPt.XferData(ref buf, ref buf_len);
                 if (!xferdatasuccess) { fill_GUI = true; return; }
                 mainform.textBox_read_0x03.Text = String.Format("0x{0:x2}{1:x2}", buf[0], buf[1]); //Gets the device responded data
@@ -90,7 +90,7 @@ namespace CyreFen
                 Write_Click(null, null);
                 myDevice.ControlEndPt.Direction = CyConst.DIR_FROM_DEVICE;
                 
-                myDevice.ControlEndPt.Value = (UInt16)(4);
+                myDevice.ControlEndPt.Value = 4;
                 xferdatasuccess = myDevice.ControlEndPt.XferData(ref buf, ref buf_len);
                 if (!xferdatasuccess) { fill_GUI = true; return; }
                 mainform.textBox_read_0x04.Text = String.Format("0x{0:x2}{1:x2}", buf[0], buf[1]); //Gets the device responded data
@@ -108,7 +108,7 @@ namespace CyreFen
                
                 // Register addresses are given in decimal, so 16 here is register 0x10, 32 is
                 // 0x20, and so on.
-                myDevice.ControlEndPt.Value = (UInt16)(16);
+                myDevice.ControlEndPt.Value = 16;
                 xferdatasuccess = myDevice.ControlEndPt.XferData(ref buf, ref buf_len);
                 if (!xferdatasuccess) { fill_GUI = true; return; }
                 mainform.textBox_read_0x10.Text = String.Format("0x{0:x2}{1:x2}", buf[0], buf[1]); //Gets the device responded data
@@ -124,7 +124,7 @@ namespace CyreFen
                 Write_Click(null, null);
                 myDevice.ControlEndPt.Direction = CyConst.DIR_FROM_DEVICE;
               
-                myDevice.ControlEndPt.Value = (UInt16)(32);
+                myDevice.ControlEndPt.Value = 32;
                 xferdatasuccess = myDevice.ControlEndPt.XferData(ref buf, ref buf_len);
                 if (!xferdatasuccess) { fill_GUI = true; return; }
                 mainform.textBox_read_0x20.Text = String.Format("0x{0:x2}{1:x2}", buf[0], buf[1]); //Gets the device responded data
@@ -140,7 +140,7 @@ namespace CyreFen
                 Write_Click(null, null);
                 myDevice.ControlEndPt.Direction = CyConst.DIR_FROM_DEVICE;
                
-                myDevice.ControlEndPt.Value = (UInt16)(33);
+                myDevice.ControlEndPt.Value = 33;
                 xferdatasuccess = myDevice.ControlEndPt.XferData(ref buf, ref buf_len);
                 if (!xferdatasuccess) { fill_GUI = true; return; }
                 mainform.textBox_read_0x21.Text = String.Format("0x{0:x2}{1:x2}", buf[0], buf[1]); //Gets the device responded data
@@ -156,7 +156,7 @@ namespace CyreFen
                 Write_Click(null, null);
                 myDevice.ControlEndPt.Direction = CyConst.DIR_FROM_DEVICE;
               
-                myDevice.ControlEndPt.Value = (UInt16)(34);
+                myDevice.ControlEndPt.Value = 34;
                 xferdatasuccess = myDevice.ControlEndPt.XferData(ref buf, ref buf_len);
                 if (!xferdatasuccess) { fill_GUI = true; return; }
                 mainform.textBox_read_0x22.Text = String.Format("0x{0:x2}{1:x2}", buf[0], buf[1]); //Gets the device responded data
@@ -172,7 +172,7 @@ namespace CyreFen
                 Write_Click(null, null);
                 myDevice.ControlEndPt.Direction = CyConst.DIR_FROM_DEVICE;
               
-                myDevice.ControlEndPt.Value = (UInt16)(35);
+                myDevice.ControlEndPt.Value = 35;
                 xferdatasuccess = myDevice.ControlEndPt.XferData(ref buf, ref buf_len);
                 if (!xferdatasuccess) { fill_GUI = true; return; }
                 mainform.textBox_read_0x23.Text = String.Format("0x{0:x2}{1:x2}", buf[0], buf[1]); //Gets the device responded data
@@ -189,7 +189,7 @@ namespace CyreFen
                 Write_Click(null, null);
                 myDevice.ControlEndPt.Direction = CyConst.DIR_FROM_DEVICE;
           
-                myDevice.ControlEndPt.Value = (UInt16)(48);
+                myDevice.ControlEndPt.Value = 48;
                 xferdatasuccess = myDevice.ControlEndPt.XferData(ref buf, ref buf_len);
                 if (!xferdatasuccess) { fill_GUI = true; return; }
                 mainform.textBox_read_0x30.Text = String.Format("0x{0:x2}{1:x2}", buf[0], buf[1]); //Gets the device responded data
@@ -205,7 +205,7 @@ namespace CyreFen
                 Write_Click(null, null);
                 myDevice.ControlEndPt.Direction = CyConst.DIR_FROM_DEVICE;
 
-                myDevice.ControlEndPt.Value = (UInt16)(49);
+                myDevice.ControlEndPt.Value = 49;
                 xferdatasuccess = myDevice.ControlEndPt.XferData(ref buf, ref buf_len);
                 if (!xferdatasuccess) { fill_GUI = true; return; }
                 mainform.textBox_read_0x31.Text = String.Format("0x{0:x2}{1:x2}", buf[0], buf[1]); //Gets the device responded data
@@ -221,7 +221,7 @@ namespace CyreFen
                 Write_Click(null, null);
                 myDevice.ControlEndPt.Direction = CyConst.DIR_FROM_DEVICE;
 
-                myDevice.ControlEndPt.Value = (UInt16)(64);
+                myDevice.ControlEndPt.Value = 64;
                 xferdatasuccess = myDevice.ControlEndPt.XferData(ref buf, ref buf_len);
                 if (!xferdatasuccess) { fill_GUI = true; return; }
                 mainform.textBox_read_0x40.Text = String.Format("0x{0:x2}{1:x2}", buf[0], buf[1]); //Gets the device responded data
@@ -237,7 +237,7 @@ namespace CyreFen
                 Write_Click(null, null);
                 myDevice.ControlEndPt.Direction = CyConst.DIR_FROM_DEVICE;
 
-                myDevice.ControlEndPt.Value = (UInt16)(66);
+                myDevice.ControlEndPt.Value = 66;
                 xferdatasuccess = myDevice.ControlEndPt.XferData(ref buf, ref buf_len);
                 if (!xferdatasuccess) { fill_GUI = true; return; }
                 mainform.textBox_read_0x42.Text = String.Format("0x{0:x2}{1:x2}", buf[0], buf[1]); //Gets the device responded data
@@ -253,7 +253,7 @@ namespace CyreFen
                 Write_Click(null, null);
                 myDevice.ControlEndPt.Direction = CyConst.DIR_FROM_DEVICE;
 
-                myDevice.ControlEndPt.Value = (UInt16)(67);
+                myDevice.ControlEndPt.Value = 67;
                 xferdatasuccess = myDevice.ControlEndPt.XferData(ref buf, ref buf_len);
                 if (!xferdatasuccess) { fill_GUI = true; return; }
                 mainform.textBox_read_0x43.Text = String.Format("0x{0:x2}{1:x2}", buf[0], buf[1]); //Gets the device responded data
@@ -269,7 +269,7 @@ namespace CyreFen
                 Write_Click(null, null);
                 myDevice.ControlEndPt.Direction = CyConst.DIR_FROM_DEVICE;
 
-                myDevice.ControlEndPt.Value = (UInt16)(68);
+                myDevice.ControlEndPt.Value = 68;
                 xferdatasuccess = myDevice.ControlEndPt.XferData(ref buf, ref buf_len);
                 if (!xferdatasuccess) { fill_GUI = true; return; }
                 mainform.textBox_read_0x44.Text = String.Format("0x{0:x2}{1:x2}", buf[0], buf[1]); //Gets the device responded data
@@ -285,7 +285,7 @@ namespace CyreFen
                 Write_Click(null, null);
                 myDevice.ControlEndPt.Direction = CyConst.DIR_FROM_DEVICE;
 
-                myDevice.ControlEndPt.Value = (UInt16)(69);
+                myDevice.ControlEndPt.Value = 69;
                 xferdatasuccess = myDevice.ControlEndPt.XferData(ref buf, ref buf_len);
                 if (!xferdatasuccess) { fill_GUI = true; return; }
                 mainform.textBox_read_0x45.Text = String.Format("0x{0:x2}{1:x2}", buf[0], buf[1]); //Gets the device responded data
@@ -302,7 +302,7 @@ namespace CyreFen
                 Write_Click(null, null);
                 myDevice.ControlEndPt.Direction = CyConst.DIR_FROM_DEVICE;
 
-                myDevice.ControlEndPt.Value = (UInt16)(70);
+                myDevice.ControlEndPt.Value = 70;
                 xferdatasuccess = myDevice.ControlEndPt.XferData(ref buf, ref buf_len);
                 if (!xferdatasuccess) { fill_GUI = true; return; }
                 mainform.textBox_read_0x46.Text = String.Format("0x{0:x2}{1:x2}", buf[0], buf[1]); //Gets the device responded data
@@ -320,7 +320,7 @@ namespace CyreFen
                 Write_Click(null, null);
                 myDevice.ControlEndPt.Direction = CyConst.DIR_FROM_DEVICE;
                
-                myDevice.ControlEndPt.Value = (UInt16)(73);
+                myDevice.ControlEndPt.Value = 73;
                 xferdatasuccess = myDevice.ControlEndPt.XferData(ref buf, ref buf_len);
                 if (!xferdatasuccess) { fill_GUI = true; return; }
                 mainform.textBox_read_0x49.Text = String.Format("0x{0:x2}{1:x2}", buf[0], buf[1]); //Gets the device responded data
@@ -336,7 +336,7 @@ namespace CyreFen
                 Write_Click(null, null);
                 myDevice.ControlEndPt.Direction = CyConst.DIR_FROM_DEVICE;
                
-                myDevice.ControlEndPt.Value = (UInt16)(80);
+                myDevice.ControlEndPt.Value = 80;
                 xferdatasuccess = myDevice.ControlEndPt.XferData(ref buf, ref buf_len);
                 if (!xferdatasuccess) { fill_GUI = true; return; }
                 // Registers 0x50 and 0x51 have no diagnostic text box; they are only shown and
@@ -354,7 +354,7 @@ namespace CyreFen
                 Write_Click(null, null);
                 myDevice.ControlEndPt.Direction = CyConst.DIR_FROM_DEVICE;
                
-                myDevice.ControlEndPt.Value = (UInt16)(81);
+                myDevice.ControlEndPt.Value = 81;
                 xferdatasuccess = myDevice.ControlEndPt.XferData(ref buf, ref buf_len);
                 if (!xferdatasuccess) { fill_GUI = true; return; }
                 mainform.textBox_read_0x51.Text = String.Format("0x{0:x2}{1:x2}", buf[0], buf[1]); //Gets the device responded data
@@ -370,7 +370,7 @@ namespace CyreFen
                 Write_Click(null, null);
                 myDevice.ControlEndPt.Direction = CyConst.DIR_FROM_DEVICE;
                
-                myDevice.ControlEndPt.Value = (UInt16)(96);
+                myDevice.ControlEndPt.Value = 96;
                 xferdatasuccess = myDevice.ControlEndPt.XferData(ref buf, ref buf_len);
                 if (!xferdatasuccess) { fill_GUI = true; return; }
                 mainform.textBox_read_0x60.Text = String.Format("0x{0:x2}{1:x2}", buf[0], buf[1]); //Gets the device responded data
@@ -386,7 +386,7 @@ namespace CyreFen
                 Write_Click(null, null);
                 myDevice.ControlEndPt.Direction = CyConst.DIR_FROM_DEVICE;
                
-                myDevice.ControlEndPt.Value = (UInt16)(124);
+                myDevice.ControlEndPt.Value = 124;
                 xferdatasuccess = myDevice.ControlEndPt.XferData(ref buf, ref buf_len);
                 if (!xferdatasuccess) { fill_GUI = true; return; }
                 mainform.textBox_read_0x7c.Text = String.Format("0x{0:x2}{1:x2}", buf[0], buf[1]); //Gets the device responded data
@@ -402,7 +402,7 @@ namespace CyreFen
                 Write_Click(null, null);
                 myDevice.ControlEndPt.Direction = CyConst.DIR_FROM_DEVICE;
                
-                myDevice.ControlEndPt.Value = (UInt16)(125);
+                myDevice.ControlEndPt.Value = 125;
                 xferdatasuccess = myDevice.ControlEndPt.XferData(ref buf, ref buf_len);
                 if (!xferdatasuccess) { fill_GUI = true; return; }
                 mainform.textBox_read_0x7d.Text = String.Format("0x{0:x2}{1:x2}", buf[0], buf[1]); //Gets the device responded data

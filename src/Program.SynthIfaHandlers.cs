@@ -286,7 +286,6 @@ namespace CyreFen
         }
         private static void textBox_mod_KeyDown(object sender, KeyEventArgs e)
         {
-            double temp;
             if (e.KeyCode.ToString() == "Return")
             {
                 MOD = int.Parse(synthform.textBox_mod.Text);
@@ -294,8 +293,7 @@ namespace CyreFen
                 // VCO frequency = pfd × (INT + FRAC/MOD) × prescalar. For example, pfd 50, INT 80,
                 // FRAC 1, MOD 2 and prescalar 1 give 4025. In double arithmetic MOD 0 gives an
                 // infinite or NaN result rather than an exception.
-                temp = INT + (FRAC / MOD);
-                vco_freq = pfd_freq * temp * prescalar;
+                vco_freq = pfd_freq * (INT + FRAC / MOD) * prescalar;
                 // The thresholds are tested from high to low and each later match overwrites the
                 // earlier one. The result is: ≥4600 → 0, 4020–4599 → 1, 3500–4019 → 2, <3500 → 3.
                 // The 4025 example selects core 1.
@@ -321,13 +319,11 @@ namespace CyreFen
         }
         private static void textBox_frac_KeyDown(object sender, KeyEventArgs e)
         {
-            double temp;
             if (e.KeyCode.ToString() == "Return")
             {
                 FRAC = int.Parse(synthform.textBox_frac.Text);
                 Console.WriteLine("1. FRAC = {0}", FRAC);
-                temp = INT + (FRAC / MOD);
-                vco_freq = pfd_freq * temp * prescalar;
+                vco_freq = pfd_freq * (INT + FRAC / MOD) * prescalar;
                 if (auto_vco == true)
                 {
                     VCO_SEL = 0;
@@ -347,13 +343,11 @@ namespace CyreFen
         }
         private static void textBox_int_KeyDown(object sender, KeyEventArgs e)
         {
-            double temp;
             if (e.KeyCode.ToString() == "Return")
             {
                 INT = int.Parse(synthform.textBox_int.Text);
                 Console.WriteLine("INT = {0}", INT);
-                temp = INT + (FRAC / MOD);
-                vco_freq = pfd_freq * temp * prescalar;
+                vco_freq = pfd_freq * (INT + FRAC / MOD) * prescalar;
                 if (auto_vco == true)
                 {
                     VCO_SEL = 0;
@@ -431,37 +425,37 @@ namespace CyreFen
 
             // Only checked blocks are replayed. Each handler ORs its bit into the cached Reg01, so
             // the register builds up one bit at a time from its current cache.
-            if (mainform.checkbox_LDO3p3_EN.Checked != false)
+            if (mainform.checkbox_LDO3p3_EN.Checked)
                 LDO3p3_EN_Click(null, null);
-            if (mainform.checkbox_VCO_LDO_EN.Checked != false)
+            if (mainform.checkbox_VCO_LDO_EN.Checked)
                 VCO_LDO_EN_Click(null, null);
-            if (mainform.checkbox_CP_EN.Checked != false)
+            if (mainform.checkbox_CP_EN.Checked)
                 CP_EN_Click(null, null);
-            if (mainform.checkbox_DIV_EN.Checked != false)
+            if (mainform.checkbox_DIV_EN.Checked)
                 DIV_EN_Click(null, null);
-            if (mainform.checkbox_VCO_EN.Checked != false)
+            if (mainform.checkbox_VCO_EN.Checked)
                 VCO_EN_Click(null, null);
-            if (mainform.checkbox_REF_BUF_EN.Checked != false)
+            if (mainform.checkbox_REF_BUF_EN.Checked)
                 REF_BUF_EN_Click(null, null);
-            if (mainform.checkbox_VCOMUX_EN.Checked != false)
+            if (mainform.checkbox_VCOMUX_EN.Checked)
                 VCOMUX_EN_Click(null, null);
-            if (mainform.checkbox_LO_DRV_EN.Checked != false)
+            if (mainform.checkbox_LO_DRV_EN.Checked)
                 LO_DRV_EN_Click(null, null);
-            if (mainform.checkbox_LO_PATH_EN.Checked != false)
+            if (mainform.checkbox_LO_PATH_EN.Checked)
                 LO_PATH_EN_Click(null, null);
-            if (mainform.checkbox_MIX_EN0.Checked != false)
+            if (mainform.checkbox_MIX_EN0.Checked)
                 MIX_EN0_Click(null, null);
-            if (mainform.checkbox_MIX_EN1.Checked != false)
+            if (mainform.checkbox_MIX_EN1.Checked)
                 MIX_EN1_Click(null, null);
-            if (mainform.checkbox_IF_AMP_EN.Checked != false)
+            if (mainform.checkbox_IF_AMP_EN.Checked)
                 IF_AMP_EN_Click(null, null);
-            if (mainform.checkbox_RFSW_EN.Checked != false)
+            if (mainform.checkbox_RFSW_EN.Checked)
                 RFSW_EN_Click(null, null);
-            if (mainform.checkbox_balun_en.Checked != false)
+            if (mainform.checkbox_balun_en.Checked)
                 BALUN_EN_Click(null, null);
-            if (mainform.checkbox_RFDSA_EN.Checked != false)
+            if (mainform.checkbox_RFDSA_EN.Checked)
                 RFDSA_EN_Click(null, null);
-            if (mainform.checkbox_LO_LDO_EN.Checked != false)
+            if (mainform.checkbox_LO_LDO_EN.Checked)
                 LO_LDO_EN_Click(null, null);
 
             // These calls rewrite every field register from the values already cached, pushing the
@@ -521,7 +515,7 @@ namespace CyreFen
             // button_dec_Click and button_inc_Click use the same order, so keep the three paths in
             // step if the sequence changes.
             mainform.textbox_Address.Text = "5";
-            mainform.textbox_write_Data.Text = Convert.ToString(0);
+            mainform.textbox_write_Data.Text = "0";
             Write_Click(null, null);
             // Busy-wait pause between register writes: delay_loops = 10,000,000 × the delay box
             // value, so a value of 0.5 gives 5,000,000 empty loop passes. The pause runs on the UI
@@ -532,7 +526,7 @@ namespace CyreFen
             Write_Click(null, null);
             for (double delay = 0; delay < delay_loops; delay++);
             mainform.textbox_Address.Text = "5";
-            mainform.textbox_write_Data.Text = Convert.ToString(0);
+            mainform.textbox_write_Data.Text = "0";
             Write_Click(null, null);
             for (double delay = 0; delay < delay_loops; delay++);
             mainform.textbox_Address.Text = "3";
@@ -540,7 +534,7 @@ namespace CyreFen
             Write_Click(null, null);
             for (double delay = 0; delay < delay_loops; delay++);
             mainform.textbox_Address.Text = "5";
-            mainform.textbox_write_Data.Text = Convert.ToString(0);
+            mainform.textbox_write_Data.Text = "0";
             Write_Click(null, null);
             for (double delay = 0; delay < delay_loops; delay++);
             mainform.textbox_Address.Text = "4";
@@ -566,19 +560,19 @@ namespace CyreFen
             Reg03 = (int)FRAC;
             Reg04 = (int)MOD;
             mainform.textbox_Address.Text = "5";
-            mainform.textbox_write_Data.Text = Convert.ToString(0);
+            mainform.textbox_write_Data.Text = "0";
             Write_Click(null, null);
             mainform.textbox_Address.Text = "2";
             mainform.textbox_write_Data.Text = Convert.ToString(Reg02);
             Write_Click(null, null);
             mainform.textbox_Address.Text = "5";
-            mainform.textbox_write_Data.Text = Convert.ToString(0);
+            mainform.textbox_write_Data.Text = "0";
             Write_Click(null, null);
             mainform.textbox_Address.Text = "3";
             mainform.textbox_write_Data.Text = Convert.ToString(Reg03);
             Write_Click(null, null);
             mainform.textbox_Address.Text = "5";
-            mainform.textbox_write_Data.Text = Convert.ToString(0);
+            mainform.textbox_write_Data.Text = "0";
             Write_Click(null, null);
             mainform.textbox_Address.Text = "4";
             mainform.textbox_write_Data.Text = Convert.ToString(Reg04);
@@ -597,19 +591,19 @@ namespace CyreFen
             Reg03 = (int)FRAC;
             Reg04 = (int)MOD;
             mainform.textbox_Address.Text = "5";
-            mainform.textbox_write_Data.Text = Convert.ToString(0);
+            mainform.textbox_write_Data.Text = "0";
             Write_Click(null, null);
             mainform.textbox_Address.Text = "2";
             mainform.textbox_write_Data.Text = Convert.ToString(Reg02);
             Write_Click(null, null);
             mainform.textbox_Address.Text = "5";
-            mainform.textbox_write_Data.Text = Convert.ToString(0);
+            mainform.textbox_write_Data.Text = "0";
             Write_Click(null, null);
             mainform.textbox_Address.Text = "3";
             mainform.textbox_write_Data.Text = Convert.ToString(Reg03);
             Write_Click(null, null);
             mainform.textbox_Address.Text = "5";
-            mainform.textbox_write_Data.Text = Convert.ToString(0);
+            mainform.textbox_write_Data.Text = "0";
             Write_Click(null, null);
             mainform.textbox_Address.Text = "4";
             mainform.textbox_write_Data.Text = Convert.ToString(Reg04);
@@ -661,7 +655,7 @@ namespace CyreFen
         private static void button_software_reset_Click(object sender, EventArgs e)
         {
             mainform.textbox_Address.Text = "0";
-            mainform.textbox_write_Data.Text = Convert.ToString(0);
+            mainform.textbox_write_Data.Text = "0";
             Write_Click(null, null);
         }
         private static void Disable_All_Click(object sender, EventArgs e)
