@@ -346,31 +346,31 @@ namespace CyreFen
 
             // Axis end points in model space. The z end is at -zmax to match the negated z of the
             // data points.
-            Point3D tmppx = new Point3D(0, 0, 0);
-            Point3D tmpox = new Point3D(xmax, 0, 0);
+            Point3D tmpo = new Point3D(0, 0, 0);
+            Point3D tmpx = new Point3D(xmax, 0, 0);
             Point3D tmpy = new Point3D(0, ymax, 0);
             Point3D tmpz = new Point3D(0, 0, -zmax);
 
+            Point3D tmpro;
             Point3D tmprx;
-            Point3D tmprox;
             Point3D tmpry;
             Point3D tmprz;
 
+            Point3D screeno = default(Point3D);
             Point3D screenx = default(Point3D);
-            Point3D screenox = default(Point3D);
             Point3D screeny = default(Point3D);
             Point3D screenz = default(Point3D);
 
 
-            tmprx = myRotateTransform3D.Transform(tmppx);
-            tmprox = myRotateTransform3D.Transform(tmpox);
+            tmpro = myRotateTransform3D.Transform(tmpo);
+            tmprx = myRotateTransform3D.Transform(tmpx);
             tmpry = myRotateTransform3D.Transform(tmpy);
             tmprz = myRotateTransform3D.Transform(tmpz);
 
             // When Z+npd is 0 the projection is skipped, and the screen point keeps its default of
             // (0, 0, 0). The same projection formula as the data points is used here.
-            if (tmprx.Z + npd != 0) screenx = new Point3D(300 + tmprx.X / (tmprx.Z + npd) * scalar, 300 - tmprx.Y / (tmprx.Z + npd) * scalar, 0); 
-            if (tmprox.Z + npd != 0) screenox = new Point3D(300 + tmprox.X / (tmprox.Z + npd) * scalar, 300 - tmprox.Y / (tmprox.Z + npd) * scalar, 0);
+            if (tmpro.Z + npd != 0) screeno = new Point3D(300 + tmpro.X / (tmpro.Z + npd) * scalar, 300 - tmpro.Y / (tmpro.Z + npd) * scalar, 0); 
+            if (tmprx.Z + npd != 0) screenx = new Point3D(300 + tmprx.X / (tmprx.Z + npd) * scalar, 300 - tmprx.Y / (tmprx.Z + npd) * scalar, 0);
             if (tmpry.Z + npd != 0) screeny = new Point3D(300 + tmpry.X / (tmpry.Z + npd) * scalar, 300 - tmpry.Y / (tmpry.Z + npd) * scalar, 0);
             if (tmprz.Z + npd != 0) screenz = new Point3D(300 + tmprz.X / (tmprz.Z + npd) * scalar, 300 - tmprz.Y / (tmprz.Z + npd) * scalar, 0);
 
@@ -393,13 +393,13 @@ namespace CyreFen
 
             // All three axes start at the projected origin. Each one ends at the projected xmax,
             // ymax or -zmax point.
-            xaxis.X1 = screenx.X; xaxis.X2 = screenox.X; xaxis.Y1 = screenx.Y; xaxis.Y2 = screenox.Y;
-            yaxis.X1 = screenx.X; yaxis.X2 = screeny.X; yaxis.Y1 = screenx.Y; yaxis.Y2 = screeny.Y;
-            zaxis.X1 = screenx.X; zaxis.X2 = screenz.X; zaxis.Y1 = screenx.Y; zaxis.Y2 = screenz.Y;
+            xaxis.X1 = screeno.X; xaxis.X2 = screenx.X; xaxis.Y1 = screeno.Y; xaxis.Y2 = screenx.Y;
+            yaxis.X1 = screeno.X; yaxis.X2 = screeny.X; yaxis.Y1 = screeno.Y; yaxis.Y2 = screeny.Y;
+            zaxis.X1 = screeno.X; zaxis.X2 = screenz.X; zaxis.Y1 = screeno.Y; zaxis.Y2 = screenz.Y;
 
 
             // The origin label is placed at a fixed (300, 300), the projection centre, and not at
-            // the computed screenx.
+            // the computed screeno.
             Canvas.SetLeft(text_origin, 300);
             Canvas.SetTop(text_origin, 300);
             // Each max label is anchored at the far end of its axis, so it follows the rotation.

@@ -268,7 +268,7 @@ namespace CyreFen
             Point3D p3_1 = new Point3D(0, ymax, 0);
             Point3D p4_1 = new Point3D(0, 0, -zmax);
             Point3D p1_2, p2_2, p3_2, p4_2;
-            Point3D p2_d = new Point3D(0, 0, 0), p3_d = new Point3D(0, 0, 0), p4_d = new Point3D(0, 0, 0), p5_d = new Point3D(0, 0, 0);
+            Point3D p1_d = new Point3D(0, 0, 0), p2_d = new Point3D(0, 0, 0), p3_d = new Point3D(0, 0, 0), p4_d = new Point3D(0, 0, 0);
 
             p1_2 = myRotateTransform3D.Transform(p1_1);
             p2_2 = myRotateTransform3D.Transform(p2_1);
@@ -277,10 +277,10 @@ namespace CyreFen
 
             // When the projected depth is 0, the endpoint is left at (0,0,0) instead of dividing
             // by zero.
-            if (p1_2.Z + npd != 0){ p2_d = new Point3D(300 + p1_2.X / (p1_2.Z + npd) * scalar, 300 - p1_2.Y / (p1_2.Z + npd) * scalar, 0); }
-            if (p2_2.Z + npd != 0){ p3_d = new Point3D(300 + p2_2.X / (p2_2.Z + npd) * scalar, 300 - p2_2.Y / (p2_2.Z + npd) * scalar, 0); }
-            if (p3_2.Z + npd != 0){ p4_d = new Point3D(300 + p3_2.X / (p3_2.Z + npd) * scalar, 300 - p3_2.Y / (p3_2.Z + npd) * scalar, 0); }
-            if (p4_2.Z + npd != 0){ p5_d = new Point3D(300 + p4_2.X / (p4_2.Z + npd) * scalar, 300 - p4_2.Y / (p4_2.Z + npd) * scalar, 0); }
+            if (p1_2.Z + npd != 0){ p1_d = new Point3D(300 + p1_2.X / (p1_2.Z + npd) * scalar, 300 - p1_2.Y / (p1_2.Z + npd) * scalar, 0); }
+            if (p2_2.Z + npd != 0){ p2_d = new Point3D(300 + p2_2.X / (p2_2.Z + npd) * scalar, 300 - p2_2.Y / (p2_2.Z + npd) * scalar, 0); }
+            if (p3_2.Z + npd != 0){ p3_d = new Point3D(300 + p3_2.X / (p3_2.Z + npd) * scalar, 300 - p3_2.Y / (p3_2.Z + npd) * scalar, 0); }
+            if (p4_2.Z + npd != 0){ p4_d = new Point3D(300 + p4_2.X / (p4_2.Z + npd) * scalar, 300 - p4_2.Y / (p4_2.Z + npd) * scalar, 0); }
 
             xaxis.Stroke = Brushes.Red;
             xaxis.HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
@@ -297,15 +297,15 @@ namespace CyreFen
             zaxis.VerticalAlignment = System.Windows.VerticalAlignment.Center;
             zaxis.StrokeThickness = 2;
 
-            xaxis.X1 = p2_d.X;    xaxis.X2 = p3_d.X;
-            xaxis.Y1 = p2_d.Y;    xaxis.Y2 = p3_d.Y;
-            yaxis.X1 = p2_d.X;    yaxis.X2 = p4_d.X;
-            yaxis.Y1 = p2_d.Y;    yaxis.Y2 = p4_d.Y;
-            zaxis.X1 = p2_d.X;    zaxis.X2 = p5_d.X;
-            zaxis.Y1 = p2_d.Y;    zaxis.Y2 = p5_d.Y;
+            xaxis.X1 = p1_d.X;    xaxis.X2 = p2_d.X;
+            xaxis.Y1 = p1_d.Y;    xaxis.Y2 = p2_d.Y;
+            yaxis.X1 = p1_d.X;    yaxis.X2 = p3_d.X;
+            yaxis.Y1 = p1_d.Y;    yaxis.Y2 = p3_d.Y;
+            zaxis.X1 = p1_d.X;    zaxis.X2 = p4_d.X;
+            zaxis.Y1 = p1_d.Y;    zaxis.Y2 = p4_d.Y;
 
             // The origin label is pinned at the projection centre (300, 300), not at the projected
-            // origin p2_d.
+            // origin p1_d.
             Canvas.SetLeft(text_origin, 300); Canvas.SetTop(text_origin, 300);
             // Each max label is placed at the far end of its projected axis, so the axis lines
             // must be set before this point.
