@@ -18,7 +18,7 @@ namespace CyreFen
             // Nothing is sent while no board is attached.
             if (usb_connected == true)
             {
-                myDevice.ControlEndPt.Direction = CyUSB.CyConst.DIR_TO_DEVICE;
+                myDevice.ControlEndPt.Direction = CyConst.DIR_TO_DEVICE;
                 myDevice.ControlEndPt.Value = (ushort)int.Parse(mainform.textbox_Address.Text);
                 myDevice.ControlEndPt.Index = (ushort)int.Parse(mainform.textbox_write_Data.Text);
                 xferdatasuccess = myDevice.ControlEndPt.XferData(ref buf, ref buf_len); // transfers control endpoint

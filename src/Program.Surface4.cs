@@ -38,7 +38,7 @@ namespace CyreFen
             scalar = 38000d / xmax;
 
             // Clearing first keeps repeated clicks from stacking several surfaces on the canvas.
-            Program.canvas_1.Children.Clear();
+            canvas_1.Children.Clear();
 
 
             // similar to 1st stage of button_next_Click method,

@@ -138,7 +138,7 @@ namespace CyreFen
             // The file is loaded from the working directory. If it is missing, start-up fails with
             // an exception before the form is shown.
             IPMix_Image = Image.FromFile("SPI_BlockDiagramIPMix.jpg");
-            Console.WriteLine(string.Format("ELLANO/IPMix"));
+            Console.WriteLine("ELLANO/IPMix");
             mainform.tabPage1.BackgroundImage = IPMix_Image;
 
             // The same checkboxes are shared with other chips in the family. For this part they
@@ -862,9 +862,7 @@ namespace CyreFen
                 DIV_J_8_9_MODE = 0;
             }
 
-            // Adding 0x44 to an empty string gives "68", the decimal form that the address box
-            // expects.
-            mainform.textbox_Address.Text = (0x44 + "");
+            mainform.textbox_Address.Text = "68";
             Reg44 = BANDCAL + (2 * SDM_DIVD_CLR) + (4 * SDM_CG_DIS) + (8 * BANDCAL_CG_DIS) + (16 * VCOCNT_CG_DIS) + (32 * DIV_J_8_9_MODE);
             mainform.textbox_write_Data.Text = string.Format("{0}", Reg44);
             Write_Click(null, null);
