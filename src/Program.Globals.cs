@@ -134,7 +134,7 @@ namespace CyreFen
         static int Reg7d_read;
         #endregion
         static string[] command_line_args;
-        static bool script_enabled;
+        static bool base_state_loaded;
         #endregion
 
         #region "Scope methods"

@@ -143,13 +143,14 @@ namespace CyreFen
         static int VTUNE_DAC_Offset = 60;
         static int VTUNE_DAC_Slope = 0;
         /// <summary>
-        /// Frequency values share one unit, as the ratios pfd_freq = pll_ref_in / pll_ref_div and
-        /// vco_freq = 2 × lo_out_freq hold at their initial values.
+        /// Frequency values share one unit, as the ratios pfd_freq = pll_ref_in × pll_ref_div and
+        /// vco_freq = 2 × lo_out_freq hold at their initial values. pll_ref_div is kept as the
+        /// multiplier that calc_synth applies, the reciprocal of the divider entered.
         /// </summary>
         static Double pll_ref_in = 38.4;
         static Double pll_ref_div = 1.0;
         /// <summary>
-        /// Starts equal to pll_ref_in divided by pll_ref_div, 38.4 / 1.0 = 38.4; this initializer
+        /// Starts equal to pll_ref_in times pll_ref_div, 38.4 × 1.0 = 38.4; this initializer
         /// does not track later changes to either value.
         /// </summary>
         static Double pfd_freq = 38.4;

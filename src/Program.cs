@@ -101,7 +101,7 @@ namespace CyreFen
             ChipID = "ELLANO";
             // The chip ID must be set before the device states are loaded, because the load is
             // keyed by that name.
-            script_enabled = load_device_states(ChipID);
+            base_state_loaded = load_device_states(ChipID);
 
             // Only devices bound to the CyUSB driver are listed. Attach and remove events keep the
             // connection status current while the form runs.
